@@ -1,0 +1,125 @@
+using LuaAPI = XLua.LuaDLL.Lua;
+using System;
+
+
+namespace XLua.CSObjectWrap
+{
+    /// <summary>
+    /// Lua binding for DsaKeyPairGenerator. It offers a no-argument constructor, Init and
+    /// GenerateKeyPair.
+    /// </summary>
+    public class OrgBouncyCastleCryptoGeneratorsDsaKeyPairGeneratorWrap
+    {
+        public static void __Register(IntPtr L)
+        {
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			System.Type type = typeof(Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator);
+			// Two instance methods are declared and no other members. These numbers track the
+			// RegisterFunc calls that follow.
+			Utils.BeginObjectRegister(type, L, translator, 0, 2, 0, 0);
+			
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Init", _m_Init);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GenerateKeyPair", _m_GenerateKeyPair);
+			
+			
+			
+			
+			
+			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
+
+		    Utils.BeginClassRegister(type, L, __CreateInstance, 1, 0, 0);
+			
+			
+            
+			
+			Utils.EndClassRegister(type, L, translator);
+        }
+		
+		
+		
+		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
+        static int __CreateInstance(IntPtr L)
+        {
+			
+            try {
+				ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+                // A stack holding only the class table means no constructor arguments were given.
+                // Any other count gives the invalid-arguments error.
+                if(LuaAPI.lua_gettop(L) == 1)
+                {
+				    Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator gen_ret = new Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator();
+					translator.Push(L, gen_ret);
+                    return 1;
+                }
+				
+            }
+            catch(Exception gen_e) {
+                // The full exception text, stack trace included, becomes the Lua error message.
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return LuaAPI.luaL_error(L, "invalid arguments to Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator constructor!");
+            
+        }
+		
+		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
+        static int _m_Init(IntPtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+                Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator gen_to_be_invoked_0= (Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    // GenerateKeyPair depends on the parameters stored here, so scripts must call
+                    // Init first. A bad argument throws and is turned into a Lua error.
+                    Org.BouncyCastle.Crypto.KeyGenerationParameters _param = (Org.BouncyCastle.Crypto.KeyGenerationParameters)translator.GetObject(L, 2, typeof(Org.BouncyCastle.Crypto.KeyGenerationParameters));
+                    
+                    gen_to_be_invoked_0.Init( _param );
+                    
+                    
+                    
+                    return 0;
+                }
+                
+            }
+            catch(Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
+        static int _m_GenerateKeyPair(IntPtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+                Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator gen_to_be_invoked_0= (Org.BouncyCastle.Crypto.Generators.DsaKeyPairGenerator)translator.FastGetCSObj(L, 1);
+                
+                
+                    
+                    {
+                        // The key pair reaches the script as a single C# object.
+                        Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair gen_ret = gen_to_be_invoked_0.GenerateKeyPair(  );
+                        translator.Push(L, gen_ret);
+                    
+                    
+                    
+                    return 1;
+                }
+                
+            }
+            catch(Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+		
+        
+		
+		
+		
+		
+    }
+}

@@ -1,0 +1,257 @@
+#if USE_UNI_LUA
+using LuaAPI = UniLua.Lua;
+using RealStatePtr = UniLua.ILuaState;
+using LuaCSFunction = UniLua.CSharpFunctionDelegate;
+#else
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
+#endif
+
+using System;
+using XLua;
+
+namespace XLua.CSObjectWrap
+{
+    public class OrgBouncyCastleCryptoMacsPoly1305Wrap 
+    {
+		public static void __Register(RealStatePtr L)
+		{
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			System.Type type = typeof(Org.BouncyCastle.Crypto.Macs.Poly1305);
+			Utils.BeginObjectRegister(type, L, translator, 0, 6, 1, 0);
+			
+			
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Init", _m_Init);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetMacSize", _m_GetMacSize);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Update", _m_Update);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "BlockUpdate", _m_BlockUpdate);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "DoFinal", _m_DoFinal);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Reset", _m_Reset);
+			
+			
+			Utils.RegisterFunc(L, Utils.GETTER_IDX, "AlgorithmName", _g_get_AlgorithmName);
+			
+			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
+
+		    Utils.BeginClassRegister(type, L, __CreateInstance, 1, 0, 0);
+			
+			
+            
+			
+			
+			Utils.EndClassRegister(type, L, translator);
+		}
+		
+		[MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int __CreateInstance(RealStatePtr L)
+        {
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            
+            try {
+            	int __gen_param_count = LuaAPI.lua_gettop(L);
+            
+                if(__gen_param_count == 1)
+                {
+                    
+                    var __gen_ret = new Org.BouncyCastle.Crypto.Macs.Poly1305();
+                    translator.Push(L, __gen_ret);
+                    return 1;
+                }
+                if(__gen_param_count == 2&& translator.Assignable<Org.BouncyCastle.Crypto.IBlockCipher>(L, 2))
+                {
+                    Org.BouncyCastle.Crypto.IBlockCipher __gen_cipher = (Org.BouncyCastle.Crypto.IBlockCipher)translator.GetObject(L, 2, typeof(Org.BouncyCastle.Crypto.IBlockCipher));
+                    
+                    var __gen_ret = new Org.BouncyCastle.Crypto.Macs.Poly1305(__gen_cipher);
+                    translator.Push(L, __gen_ret);
+                    return 1;
+                }
+                
+			}
+			catch(System.Exception __gen_e) {
+				return LuaAPI.luaL_error(L, "c# exception:" + __gen_e);
+			}
+            
+            return LuaAPI.luaL_error(L, "invalid arguments to Org.BouncyCastle.Crypto.Macs.Poly1305 constructor!");
+            
+        }
+        
+		
+        
+		
+        
+        
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_Init(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    Org.BouncyCastle.Crypto.ICipherParameters parameters = (Org.BouncyCastle.Crypto.ICipherParameters)translator.GetObject(L, 2, typeof(Org.BouncyCastle.Crypto.ICipherParameters));
+                    gen_to_be_invoked.Init( parameters );
+                    
+                    
+                    
+                    return 0;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_GetMacSize(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    
+                        int gen_ret = gen_to_be_invoked.GetMacSize(  );
+                        LuaAPI.xlua_pushinteger(L, gen_ret);
+                    
+                    
+                    
+                    return 1;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_Update(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    byte input = (byte)LuaAPI.xlua_tointeger(L, 2);
+                    gen_to_be_invoked.Update( input );
+                    
+                    
+                    
+                    return 0;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_BlockUpdate(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    byte[] input = LuaAPI.lua_tobytes(L, 2);
+                    int inOff = LuaAPI.xlua_tointeger(L, 3);
+                    int len = LuaAPI.xlua_tointeger(L, 4);
+                    gen_to_be_invoked.BlockUpdate( input, inOff, len );
+                    
+                    
+                    
+                    return 0;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_DoFinal(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    byte[] output = LuaAPI.lua_tobytes(L, 2);
+                    int outOff = LuaAPI.xlua_tointeger(L, 3);
+                    
+                        int gen_ret = gen_to_be_invoked.DoFinal( output, outOff );
+                        LuaAPI.xlua_pushinteger(L, gen_ret);
+                    
+                    
+                    
+                    return 1;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _m_Reset(RealStatePtr L)
+        {
+		    try {
+            
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+            
+            
+                
+                {
+                    gen_to_be_invoked.Reset(  );
+                    
+                    
+                    
+                    return 0;
+                }
+                
+            } catch (System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+        }
+        
+        
+        
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int _g_get_AlgorithmName(RealStatePtr L)
+        {
+		    try {
+			    ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			    Org.BouncyCastle.Crypto.Macs.Poly1305 gen_to_be_invoked = (Org.BouncyCastle.Crypto.Macs.Poly1305)translator.FastGetCSObj(L, 1);
+                LuaAPI.lua_pushstring(L, gen_to_be_invoked.AlgorithmName);
+            } catch(System.Exception gen_e) {
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
+            }
+            return 1;
+        }
+        
+        
+        
+        
+		
+		
+		
+		
+    }
+}
