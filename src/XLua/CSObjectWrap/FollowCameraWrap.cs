@@ -4,13 +4,11 @@ using XLua.LuaDLL;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;
 using UnityEngine;
-using BasisCommon.Framework;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using System.Runtime.CompilerServices;
 #if XLUA_GENERAL
 #endif
-using GameMain;
 
 namespace XLua.CSObjectWrap
 {
