@@ -1,5 +1,10 @@
-// Stand-in for xLua's LuaBase, LuaTable, LuaFunction and LuaException: C# handles on Lua values.
+// Stand-in for xLua's LuaBase, LuaTable, LuaFunction and LuaException: C# handles on Lua values (a registry reference
+// each, released on Dispose or after finalization), and the error a Lua call raised.
 using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using KeraLua;
 
 namespace XLua
 {
@@ -12,14 +17,46 @@ namespace XLua
 
     public abstract class LuaBase : IDisposable
     {
+        internal readonly int reference;
+        protected readonly LuaEnv luaEnv;
+        bool disposed;
+
         protected LuaBase(int reference, LuaEnv luaenv)
         {
-            throw new NotImplementedException();
+            this.reference = reference;
+            luaEnv = luaenv;
+        }
+
+        ~LuaBase()
+        {
+            luaEnv.released.Enqueue(reference);
         }
 
         public void Dispose()
         {
-            throw new NotImplementedException();
+            if (disposed)
+                return;
+            disposed = true;
+            GC.SuppressFinalize(this);
+            luaEnv.Release(reference);
+        }
+
+        /// <summary>
+        /// Calls the runtime's function f with this value and args (or, with no f, this function with args) and
+        /// returns the results as type.
+        /// </summary>
+        internal object[] CallWith(string f, object[] args, int nresults, Type type)
+        {
+            IntPtr L = luaEnv.L;
+            ObjectTranslator translator = luaEnv.translator;
+            int top = luaEnv.lua.GetTop();
+            if (f != null)
+                translator.PushRuntime(luaEnv.lua, f);
+            translator.Push(L, this);
+            foreach (object arg in args)
+                translator.Push(L, arg);
+            translator.Call(L, args.Length + (f != null ? 1 : 0), nresults);
+            return translator.PopResults(L, top + 1, type);
         }
     }
 
@@ -29,14 +66,18 @@ namespace XLua
         {
         }
 
+        /// <summary>
+        /// The value of t[key] (metamethods apply) as T; nil gives default(T).
+        /// </summary>
         public T Get<T>(string key)
         {
-            throw new NotImplementedException();
+            object value = CallWith("gettable", new object[] { key }, 1, typeof(T))[0];
+            return value == null ? default : (T)value;
         }
 
         public void Set<TKey, TValue>(TKey key, TValue value)
         {
-            throw new NotImplementedException();
+            CallWith("settable", new object[] { key, value }, 0, null);
         }
     }
 
@@ -48,7 +89,36 @@ namespace XLua
 
         public object[] Call(params object[] args)
         {
-            throw new NotImplementedException();
+            return CallWith(null, args, KeraLua.Lua.MultiReturn, typeof(object));
+        }
+
+        /// <summary>
+        /// Calls the function with args and returns its first result as type (nothing for void).
+        /// </summary>
+        internal object Invoke(Type type, object[] args)
+        {
+            if (type == typeof(void))
+            {
+                CallWith(null, args, 0, null);
+                return null;
+            }
+            object value = CallWith(null, args, 1, type)[0];
+            return value ?? (type.IsValueType ? Activator.CreateInstance(type) : null);
+        }
+
+        /// <summary>
+        /// A delegate of type that calls this function with its arguments.
+        /// </summary>
+        internal Delegate ToDelegate(Type type)
+        {
+            MethodInfo invoke = type.GetMethod("Invoke");
+            ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            Expression body = Expression.Call(Expression.Constant(this), typeof(LuaFunction).GetMethod(nameof(Invoke), BindingFlags.NonPublic | BindingFlags.Instance),
+                Expression.Constant(invoke.ReturnType, typeof(Type)),
+                Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object)))));
+            if (invoke.ReturnType != typeof(void))
+                body = Expression.Convert(body, invoke.ReturnType);
+            return Expression.Lambda(type, body, parameters).Compile();
         }
     }
 }
