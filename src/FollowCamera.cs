@@ -22,8 +22,8 @@ public class FollowCamera : MonoBehaviour
         if (_cameraTrans != null)
         {
             _cameraTrans.position = transform.position + CameraOffset;
-            // Each call starts another coroutine, so calling twice makes two loops move the camera
-            // every frame.
+            // A second call replaces the running loop rather than adding one.
+            StopAllCoroutines();
             StartCoroutine(UpdateCamera());
         }
     }

@@ -182,8 +182,6 @@ public class ShadowProjector : MonoBehaviour {
         float minz = float.MinValue;
         float maxz = float.MaxValue;
 
-        // The else-if means a point that raises the farthest z is not checked for the nearest z in
-        // the same pass.
         for (int i = 0; i < _vList.Count; i++)
         {
             Vector4 pos = _vList[i];
@@ -201,7 +199,7 @@ public class ShadowProjector : MonoBehaviour {
             {
                 minz = pos.z;
             }
-            else if (pos.z < maxz)
+            if (pos.z < maxz)
             {
                 maxz = pos.z;
             }
@@ -243,8 +241,8 @@ public class ShadowProjector : MonoBehaviour {
         lightCamera.transform.position = b.center;
         Matrix4x4 invMatrix = lightCamera.transform.worldToLocalMatrix;
         // Converting to Vector4 sets w to 0, so the matrix applies rotation and scale but not
-        // translation; these are directions from the world origin, not positions relative to the
-        // camera.
+        // translation; the corners are therefore taken about the centre, where the camera now is.
+        b.center = Vector3.zero;
         Vector4 A = invMatrix * (Vector4)(new Vector3(b.max.x, b.max.y, b.max.z));
         Vector4 B = invMatrix * (Vector4)(new Vector3(b.max.x, b.min.y, b.max.z));
         Vector4 C = invMatrix * (Vector4)(new Vector3(b.max.x, b.max.y, b.min.z));
@@ -289,7 +287,7 @@ public class ShadowProjector : MonoBehaviour {
             {
                 minz = pos.z;
             }
-            else if (pos.z < maxz)
+            if (pos.z < maxz)
             {
                 maxz = pos.z;
             }
