@@ -89,7 +89,7 @@ namespace XLua
 
         public object[] Call(params object[] args)
         {
-            return CallWith(null, args, KeraLua.Lua.MultiReturn, typeof(object));
+            return CallWith(null, args, LuaEnv.MultiReturn, typeof(object));
         }
 
         /// <summary>

@@ -13,6 +13,8 @@ namespace XLua
     {
         public delegate byte[] CustomLoader(ref string filepath);
 
+        internal const int MultiReturn = -1;
+
         static readonly List<Action<LuaEnv, ObjectTranslator>> initers = new List<Action<LuaEnv, ObjectTranslator>>();
 
         internal KeraLua.Lua lua;
@@ -71,7 +73,7 @@ namespace XLua
                 translator.Push(L, env);
                 lua.SetUpValue(-2, 1);
             }
-            translator.Call(L, 0, KeraLua.Lua.MultiReturn);
+            translator.Call(L, 0, LuaEnv.MultiReturn);
             return translator.PopResults(L, top + 1, typeof(object));
         }
 
