@@ -19,22 +19,9 @@ namespace XLua.CSObjectWrap
 			// wrapper's metatables are built the first time a script touches the type, so each
 			// line here costs a dictionary entry at startup rather than a full binding.
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.AlwaysValidVerifyer), OrgBouncyCastleCryptoTlsAlwaysValidVerifyerWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ByteQueue), OrgBouncyCastleCryptoTlsByteQueueWrap.__Register);
-			// Enum-like constant holders such as this one are registered the same way as classes
-			// with behaviour. Scripts read their numeric codes through the wrapper, and those
-			// codes are protocol values that scripts should compare against instead of copying as
-			// literals.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CertChainType), OrgBouncyCastleCryptoTlsCertChainTypeWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.Certificate), OrgBouncyCastleCryptoTlsCertificateWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CertificateRequest), OrgBouncyCastleCryptoTlsCertificateRequestWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CertificateStatus), OrgBouncyCastleCryptoTlsCertificateStatusWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CertificateStatusRequest), OrgBouncyCastleCryptoTlsCertificateStatusRequestWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CertificateStatusType), OrgBouncyCastleCryptoTlsCertificateStatusTypeWrap.__Register);
 			// The type and the callback on each line must name the same class. Pairing a type with
 			// another type's __Register would give scripts a metatable whose members do not belong
 			// to the object they hold.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.Chacha20Poly1305), OrgBouncyCastleCryptoTlsChacha20Poly1305Wrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ChangeCipherSpec), OrgBouncyCastleCryptoTlsChangeCipherSpecWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CipherSuite), OrgBouncyCastleCryptoTlsCipherSuiteWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.CipherType), OrgBouncyCastleCryptoTlsCipherTypeWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ClientCertificateType), OrgBouncyCastleCryptoTlsClientCertificateTypeWrap.__Register);
@@ -68,24 +55,6 @@ namespace XLua.CSObjectWrap
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.LegacyTlsClient), OrgBouncyCastleCryptoTlsLegacyTlsClientWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.MacAlgorithm), OrgBouncyCastleCryptoTlsMacAlgorithmWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.MaxFragmentLength), OrgBouncyCastleCryptoTlsMaxFragmentLengthWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.NamedCurve), OrgBouncyCastleCryptoTlsNamedCurveWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.NameType), OrgBouncyCastleCryptoTlsNameTypeWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.NewSessionTicket), OrgBouncyCastleCryptoTlsNewSessionTicketWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.OcspStatusRequest), OrgBouncyCastleCryptoTlsOcspStatusRequestWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.PrfAlgorithm), OrgBouncyCastleCryptoTlsPrfAlgorithmWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ProtocolVersion), OrgBouncyCastleCryptoTlsProtocolVersionWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.SecurityParameters), OrgBouncyCastleCryptoTlsSecurityParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ServerDHParams), OrgBouncyCastleCryptoTlsServerDHParamsWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ServerName), OrgBouncyCastleCryptoTlsServerNameWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.ServerNameList), OrgBouncyCastleCryptoTlsServerNameListWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.SessionParameters), OrgBouncyCastleCryptoTlsSessionParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.SignatureAlgorithm), OrgBouncyCastleCryptoTlsSignatureAlgorithmWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.SignatureAndHashAlgorithm), OrgBouncyCastleCryptoTlsSignatureAndHashAlgorithmWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.Ssl3Mac), OrgBouncyCastleCryptoTlsSsl3MacWrap.__Register);
-			// This entry closes the slice. The Tls types that sort after it continue in
-			// wrapInit20, so a type added between SupplementalDataEntry and the Tls-prefixed names
-			// belongs at the top of the next method.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.SupplementalDataEntry), OrgBouncyCastleCryptoTlsSupplementalDataEntryWrap.__Register);
 		}
 		
 		
@@ -95,43 +64,22 @@ namespace XLua.CSObjectWrap
 		/// </summary>
 		static void wrapInit20(LuaEnv luaenv, ObjectTranslator translator)
 		{
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsAeadCipher), OrgBouncyCastleCryptoTlsTlsAeadCipherWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsBlockCipher), OrgBouncyCastleCryptoTlsTlsBlockCipherWrap.__Register);
-			// TlsClientProtocol and TlsProtocol are registered as separate entries. A script that
-			// only holds a TlsClientProtocol still triggers loading of the base wrapper when it
-			// reaches inherited members, because the lazy loader is keyed by the exact type.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsClientProtocol), OrgBouncyCastleCryptoTlsTlsClientProtocolWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDeflateCompression), OrgBouncyCastleCryptoTlsTlsDeflateCompressionWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDheKeyExchange), OrgBouncyCastleCryptoTlsTlsDheKeyExchangeWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDHKeyExchange), OrgBouncyCastleCryptoTlsTlsDHKeyExchangeWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDHUtilities), OrgBouncyCastleCryptoTlsTlsDHUtilitiesWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDsaSigner), OrgBouncyCastleCryptoTlsTlsDsaSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsDssSigner), OrgBouncyCastleCryptoTlsTlsDssSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsEccUtilities), OrgBouncyCastleCryptoTlsTlsEccUtilitiesWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsECDheKeyExchange), OrgBouncyCastleCryptoTlsTlsECDheKeyExchangeWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsECDHKeyExchange), OrgBouncyCastleCryptoTlsTlsECDHKeyExchangeWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsECDsaSigner), OrgBouncyCastleCryptoTlsTlsECDsaSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsExtensionsUtilities), OrgBouncyCastleCryptoTlsTlsExtensionsUtilitiesWrap.__Register);
 			// Registering the alert exception type lets scripts inspect the alert it carries when
 			// a handshake failure reaches Lua as an error object, rather than seeing only its
 			// message text.
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsFatalAlert), OrgBouncyCastleCryptoTlsTlsFatalAlertWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsMac), OrgBouncyCastleCryptoTlsTlsMacWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsNullCipher), OrgBouncyCastleCryptoTlsTlsNullCipherWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsNullCompression), OrgBouncyCastleCryptoTlsTlsNullCompressionWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsProtocol), OrgBouncyCastleCryptoTlsTlsProtocolWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsRsaKeyExchange), OrgBouncyCastleCryptoTlsTlsRsaKeyExchangeWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsRsaSigner), OrgBouncyCastleCryptoTlsTlsRsaSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsRsaUtilities), OrgBouncyCastleCryptoTlsTlsRsaUtilitiesWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsStreamCipher), OrgBouncyCastleCryptoTlsTlsStreamCipherWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Tls.TlsUtilities), OrgBouncyCastleCryptoTlsTlsUtilitiesWrap.__Register);
 			// From here the entries leave the Tls namespace. Signers that the Tls signer wrappers
 			// above depend on are bound here independently, so scripts can also use them outside a
 			// connection.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.DsaDigestSigner), OrgBouncyCastleCryptoSignersDsaDigestSignerWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.DsaSigner), OrgBouncyCastleCryptoSignersDsaSignerWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.ECDsaSigner), OrgBouncyCastleCryptoSignersECDsaSignerWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.ECGost3410Signer), OrgBouncyCastleCryptoSignersECGost3410SignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.ECNRSigner), OrgBouncyCastleCryptoSignersECNRSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.GenericSigner), OrgBouncyCastleCryptoSignersGenericSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.Gost3410DigestSigner), OrgBouncyCastleCryptoSignersGost3410DigestSignerWrap.__Register);
@@ -145,28 +93,12 @@ namespace XLua.CSObjectWrap
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.RandomDsaKCalculator), OrgBouncyCastleCryptoSignersRandomDsaKCalculatorWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.RsaDigestSigner), OrgBouncyCastleCryptoSignersRsaDigestSignerWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Signers.X931Signer), OrgBouncyCastleCryptoSignersX931SignerWrap.__Register);
-			// Random generators are exposed so scripts can seed or supply randomness to the
-			// key-generation parameter types that follow. Only these two generator types are bound
-			// on this list.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Prng.CryptoApiRandomGenerator), OrgBouncyCastleCryptoPrngCryptoApiRandomGeneratorWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Prng.DigestRandomGenerator), OrgBouncyCastleCryptoPrngDigestRandomGeneratorWrap.__Register);
 			// Parameter types run to the end of the method. The DH and Dsa groups each list the
 			// generation, base key, public and private variants together, so a script can build a
 			// key pair and its parameters from types that are all registered.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.AeadParameters), OrgBouncyCastleCryptoParametersAeadParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DesEdeParameters), OrgBouncyCastleCryptoParametersDesEdeParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DesParameters), OrgBouncyCastleCryptoParametersDesParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHKeyGenerationParameters), OrgBouncyCastleCryptoParametersDHKeyGenerationParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHKeyParameters), OrgBouncyCastleCryptoParametersDHKeyParametersWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHParameters), OrgBouncyCastleCryptoParametersDHParametersWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHPrivateKeyParameters), OrgBouncyCastleCryptoParametersDHPrivateKeyParametersWrap.__Register);
 			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHPublicKeyParameters), OrgBouncyCastleCryptoParametersDHPublicKeyParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DHValidationParameters), OrgBouncyCastleCryptoParametersDHValidationParametersWrap.__Register);
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DsaKeyGenerationParameters), OrgBouncyCastleCryptoParametersDsaKeyGenerationParametersWrap.__Register);
-			// This entry ends the slice. Parameter types that sort after DsaKeyParameters are
-			// outside these two methods, so any such type a script needs has to be registered in
-			// another wrapInit slice.
-			translator.DelayWrapLoader(typeof(Org.BouncyCastle.Crypto.Parameters.DsaKeyParameters), OrgBouncyCastleCryptoParametersDsaKeyParametersWrap.__Register);
 		}
 		
 		
