@@ -56,16 +56,20 @@ function rt.objmeta(meta, methods, getters, setters, base, getitem, setitem, res
         if type(k) == 'string' and k:sub(1, 2) ~= '__' then methods[k] = v end
     end
     local bindex, bnewindex = base and base.__index, base and base.__newindex
-    local function index(o, k)
+    meta.__index = function(o, k)
         local v = methods[k]
         if v ~= nil then return v end
         v = getters[k]
         if v ~= nil then return v(o) end
         if getitem and mathtype(k) == 'integer' then return getitem(o, k) end
-        if resolve and resolve(k, methods, getters, setters) then return index(o, k) end
+        if resolve and resolve(k, methods, getters, setters) then
+            v = methods[k]
+            if v ~= nil then return v end
+            v = getters[k]
+            if v ~= nil then return v(o) end
+        end
         if bindex then return bindex(o, k) end
     end
-    meta.__index = index
     meta.__newindex = function(o, k, v)
         local s = setters[k]
         if s == nil and resolve and resolve(k, methods, getters, setters) then s = setters[k] end
@@ -82,15 +86,18 @@ end
 -- Class lookup: fields set on the class table, then static getters (a value there is a snapshot), then static
 -- members found by reflection and nested types.
 function rt.clsmeta(cls, meta, getters, setters, resolve)
-    local function index(t, k)
+    meta.__index = function(t, k)
         local v = getters[k]
         if v ~= nil then
             if type(v) == 'function' then return v() end
             return v
         end
-        if resolve(k, cls, getters, setters) then return cls[k] end
+        if resolve(k, cls, getters, setters) then
+            v = getters[k]
+            if v ~= nil then return v() end
+            return rawget(cls, k)
+        end
     end
-    meta.__index = index
     meta.__newindex = function(t, k, v)
         local s = setters[k]
         if s == nil and resolve(k, cls, getters, setters) then s = setters[k] end

@@ -2,7 +2,6 @@
 // four tables that the Register* calls fill through the index constants (slots relative to the stack top);
 // End*Register turn them into the type's metatable or class table and pop them. The counts are only size hints.
 using System;
-using KeraLua;
 using XLua.LuaDLL;
 using LuaAPI = XLua.LuaDLL.Lua;
 
