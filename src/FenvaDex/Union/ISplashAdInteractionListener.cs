@@ -1,0 +1,9 @@
+namespace FenvaDex.Union
+{
+    /// <summary>
+    /// 开屏广告交互监听
+    /// </summary>
+    public interface ISplashAdInteractionListener
+    {
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace FenvaDex.Union
+{
+    /// <summary>
+    /// Runs tasks posted from any thread (the SDK calls in on Java threads) on Unity's main thread, in the
+    /// order posted. A dispatcher object, made on the first post, runs the queue each frame.
+    /// </summary>
+    public sealed class UnityDispatcher : MonoBehaviour
+    {
+        static readonly Queue<Action> tasks = new Queue<Action>();
+        static UnityDispatcher runner;
+
+        public static void PostTask(Action task)
+        {
+            lock (tasks)
+            {
+                tasks.Enqueue(task);
+                if (runner == null)
+                {
+                    GameObject go = new GameObject("UnityDispatcher");
+                    DontDestroyOnLoad(go);
+                    runner = go.AddComponent<UnityDispatcher>();
+                }
+            }
+        }
+
+        void Update()
+        {
+            while (true)
+            {
+                Action task;
+                lock (tasks)
+                {
+                    if (tasks.Count == 0)
+                    {
+                        return;
+                    }
+                    task = tasks.Dequeue();
+                }
+                task();
+            }
+        }
+
+        void OnDestroy()
+        {
+            lock (tasks)
+            {
+                if (runner == this)
+                {
+                    runner = null;
+                }
+            }
+        }
+    }
+}
