@@ -41,3 +41,14 @@ namespace UnityEngine
         }
     }
 }
+
+namespace UnityEngine
+{
+    /// <summary>
+    /// Marks a static method the engine calls once when the game loads, on the main thread (EngineLoop's first frame).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed partial class RuntimeInitializeOnLoadMethodAttribute : Attribute
+    {
+    }
+}

@@ -13,6 +13,7 @@ namespace UnityEngine
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
         static int s_Frame;
+        static bool s_Loaded;
 
         /// <summary>
         /// Runs one frame: Start for behaviours that haven't started, Update, coroutines due, LateUpdate; then Time
@@ -22,6 +23,14 @@ namespace UnityEngine
         {
             s_Frame++;
             Time.deltaTime = deltaTime;
+            if (!s_Loaded)
+            {
+                s_Loaded = true;
+                foreach (Type t in typeof(EngineLoop).Assembly.GetTypes())
+                    foreach (MethodInfo m in t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (m.IsDefined(typeof(RuntimeInitializeOnLoadMethodAttribute)))
+                            m.Invoke(null, null);
+            }
             List<MonoBehaviour> live = LiveBehaviours();
             foreach (MonoBehaviour mb in live)
             {
@@ -63,6 +72,7 @@ namespace UnityEngine
             }
             s_Objects.Clear();
             s_Coroutines.Clear();
+            s_Loaded = false;
             Time.time = Time.deltaTime = Time.realtimeSinceStartup = 0;
             Time.frameCount = 0;
             Input.Reset();

@@ -6,25 +6,26 @@ namespace FenvaDex.Union
 {
     /// <summary>
     /// Runs tasks posted from any thread (the SDK calls in on Java threads) on Unity's main thread, in the
-    /// order posted. A dispatcher object, made on the first post, runs the queue each frame.
+    /// order posted. A dispatcher object, made on the main thread when the game loads, runs the queue each frame.
     /// </summary>
     public sealed class UnityDispatcher : MonoBehaviour
     {
         static readonly Queue<Action> tasks = new Queue<Action>();
-        static UnityDispatcher runner;
 
         public static void PostTask(Action task)
         {
             lock (tasks)
             {
                 tasks.Enqueue(task);
-                if (runner == null)
-                {
-                    GameObject go = new GameObject("UnityDispatcher");
-                    DontDestroyOnLoad(go);
-                    runner = go.AddComponent<UnityDispatcher>();
-                }
             }
+        }
+
+        [RuntimeInitializeOnLoadMethod]
+        static void CreateRunner()
+        {
+            GameObject go = new GameObject("UnityDispatcher");
+            DontDestroyOnLoad(go);
+            go.AddComponent<UnityDispatcher>();
         }
 
         void Update()
@@ -41,17 +42,6 @@ namespace FenvaDex.Union
                     task = tasks.Dequeue();
                 }
                 task();
-            }
-        }
-
-        void OnDestroy()
-        {
-            lock (tasks)
-            {
-                if (runner == this)
-                {
-                    runner = null;
-                }
             }
         }
     }
