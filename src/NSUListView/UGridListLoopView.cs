@@ -87,10 +87,11 @@ namespace NSUListView
 			}
 			// At either end, shift by one copy's span so the repeated items make scrolling look
 			// endless.
+			float span = Math.Abs(GetItemScrollRectPosition(loopItemCount) - GetItemScrollRectPosition(0));
 			if (posAxis <= 0)
-				posAxis = posAxis + GetItemScrollRectPosition(loopItemCount);
+				posAxis = posAxis + span;
 			else if (posAxis >= 1)
-				posAxis = posAxis - GetItemScrollRectPosition(loopItemCount);
+				posAxis = posAxis - span;
 
 			switch (layout)
 			{
