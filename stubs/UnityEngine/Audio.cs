@@ -1,0 +1,192 @@
+// Stand-in for Unity's audio classes and PlayerPrefs. AudioClip is a named clip with a length (read from a WAV file's
+// header; no samples are kept). AudioSource holds what it is set to play and, while playing, its time follows the game
+// clock as the frames pass (scaled by pitch) until the clip ends, unless it loops; nothing is heard. PlayerPrefs keeps
+// its keys in memory and Save writes them to a file in the app's persistent data folder, whence the first use reads them.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace UnityEngine
+{
+    public enum AudioType
+    {
+        UNKNOWN = 0,
+        WAV = 20,
+    }
+
+    public partial class AudioClip : Object
+    {
+        public float length { get; private set; }
+
+        /// <summary>
+        /// Reads a clip from a file, as Unity's request for an audio clip at a path does; the stand-in reads WAV files
+        /// only. Null when the file is missing or isn't a WAV file. The clip is named after the file.
+        /// </summary>
+        public static AudioClip LoadFromFile(string path, AudioType audioType)
+        {
+            if (audioType != AudioType.WAV || !File.Exists(path))
+                return null;
+            byte[] bytes = File.ReadAllBytes(path);
+            string Tag(int at) => Encoding.ASCII.GetString(bytes, at, 4);
+            if (bytes.Length < 12 || Tag(0) != "RIFF" || Tag(8) != "WAVE")
+                return null;
+            int rate = 0, blockAlign = 0, size;
+            for (int at = 12; at + 8 <= bytes.Length; at += 8 + size + (size & 1))
+            {
+                size = BitConverter.ToInt32(bytes, at + 4);
+                if (Tag(at) == "fmt ")
+                {
+                    rate = BitConverter.ToInt32(bytes, at + 12);
+                    blockAlign = BitConverter.ToInt16(bytes, at + 20);
+                }
+                else if (Tag(at) == "data" && rate > 0)
+                    return new AudioClip { name = Path.GetFileNameWithoutExtension(path), length = (float)(size / blockAlign) / rate };
+            }
+            return null;
+        }
+    }
+
+    public partial class AudioSource : Behaviour
+    {
+        float m_Volume = 1f;
+        float m_Time;
+        float m_Pitch = 1f;
+        bool m_Loop;
+        bool m_Playing;
+        bool m_Paused;
+        float m_SyncedAt;
+
+        public AudioClip clip { get; set; }
+        public float spatialBlend { get; set; }
+
+        public float volume
+        {
+            get { return m_Volume; }
+            set { m_Volume = Mathf.Clamp01(value); }
+        }
+
+        public bool loop
+        {
+            get { return m_Loop; }
+            set { Advance(); m_Loop = value; }
+        }
+
+        public float pitch
+        {
+            get { return m_Pitch; }
+            set { Advance(); m_Pitch = value; }
+        }
+
+        public float time
+        {
+            get { Advance(); return m_Time; }
+            set { Advance(); m_Time = value; }
+        }
+
+        public bool isPlaying
+        {
+            get { Advance(); return m_Playing; }
+        }
+
+        public void Play()
+        {
+            Advance();
+            m_Time = 0f;
+            m_Paused = false;
+            m_Playing = clip != null;
+        }
+
+        public void Pause()
+        {
+            Advance();
+            m_Paused = m_Playing;
+            m_Playing = false;
+        }
+
+        public void UnPause()
+        {
+            Advance();
+            m_Playing |= m_Paused;
+            m_Paused = false;
+        }
+
+        public void Stop()
+        {
+            m_Time = 0f;
+            m_Paused = m_Playing = false;
+        }
+
+        /// <summary>
+        /// Brings the play position up to the clock: the game time passed since the last look, scaled by pitch; at the
+        /// clip's end a looping source wraps round and any other one stops.
+        /// </summary>
+        void Advance()
+        {
+            if (m_Playing)
+            {
+                m_Time += (Time.time - m_SyncedAt) * m_Pitch;
+                if (m_Time >= clip.length && m_Loop)
+                    m_Time %= clip.length;
+                else if (m_Time >= clip.length)
+                    Stop();
+            }
+            m_SyncedAt = Time.time;
+        }
+    }
+
+    public partial class PlayerPrefs
+    {
+        static Dictionary<string, string> s_Values;
+
+        static string FilePath
+        {
+            get { return Path.Combine(Application.persistentDataPath, "PlayerPrefs.txt"); }
+        }
+
+        static Dictionary<string, string> Values
+        {
+            get
+            {
+                if (s_Values == null)
+                    s_Values = File.Exists(FilePath)
+                        ? File.ReadAllLines(FilePath).Select(line => line.Split('\t', 2)).ToDictionary(kv => kv[0], kv => kv[1])
+                        : new Dictionary<string, string>();
+                return s_Values;
+            }
+        }
+
+        public static void SetFloat(string key, float value)
+        {
+            Values[key] = value.ToString("R", CultureInfo.InvariantCulture);
+        }
+
+        public static float GetFloat(string key, float defaultValue)
+        {
+            return Values.TryGetValue(key, out string value) ? float.Parse(value, CultureInfo.InvariantCulture) : defaultValue;
+        }
+
+        public static void SetInt(string key, int value)
+        {
+            Values[key] = value.ToString(CultureInfo.InvariantCulture);
+        }
+
+        public static int GetInt(string key, int defaultValue)
+        {
+            return Values.TryGetValue(key, out string value) ? int.Parse(value, CultureInfo.InvariantCulture) : defaultValue;
+        }
+
+        public static void DeleteKey(string key)
+        {
+            Values.Remove(key);
+        }
+
+        public static void Save()
+        {
+            Directory.CreateDirectory(Application.persistentDataPath);
+            File.WriteAllLines(FilePath, Values.Select(kv => kv.Key + "\t" + kv.Value));
+        }
+    }
+}
