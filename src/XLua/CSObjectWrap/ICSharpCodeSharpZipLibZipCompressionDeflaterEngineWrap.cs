@@ -1,6 +1,9 @@
 using UnityEngine;
 using XLua;
 using System;
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 
 
 namespace XLua.CSObjectWrap
