@@ -1,11 +1,18 @@
 // Stand-in for Unity's Post-processing package (UnityEngine.Rendering.PostProcessing): the camera's PostProcessLayer
-// with the settings its wrapper reads and writes. It holds its values and draws nothing; no effect types exist here,
-// so no bundle is sorted under an event and no event has active effects.
+// with the settings its wrapper reads and writes, and the bits of the LayerMask it keeps. It holds its values and
+// draws nothing; no effect types exist here, so no bundle is sorted under an event and no event has active effects.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
+    // The mask's bits, which a script sets to pick the layers of the volumes that PostProcessLayer.volumeLayer
+    // blends.
+    public partial struct LayerMask
+    {
+        public int value { get; set; }
+    }
+
     [Flags]
     public enum DepthTextureMode
     {
