@@ -1,3 +1,5 @@
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using System;
 using XLua;
 using LuaAPI = XLua.LuaDLL.Lua;

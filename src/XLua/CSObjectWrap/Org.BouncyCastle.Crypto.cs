@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 namespace XLua.CSObjectWrap
 {
 	using Utils = XLua.Utils;

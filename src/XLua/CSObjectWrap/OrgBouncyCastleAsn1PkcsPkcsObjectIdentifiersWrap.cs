@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using XLua;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;

@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 #pragma warning disable 219
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;

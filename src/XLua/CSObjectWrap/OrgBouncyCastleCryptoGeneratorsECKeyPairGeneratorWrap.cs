@@ -1,3 +1,5 @@
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using LuaAPI = XLua.LuaDLL.Lua;
 using System;
 

@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;
 using System;

@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using System;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;

@@ -1,3 +1,4 @@
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using System;
 using XLua;
 using System.Collections.Generic;

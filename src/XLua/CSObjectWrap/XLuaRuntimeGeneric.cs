@@ -1,3 +1,4 @@
+using RealStatePtr = System.IntPtr;
 using LuaAPI = XLua.LuaDLL.Lua;
 using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 
