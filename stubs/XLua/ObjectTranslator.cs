@@ -385,9 +385,14 @@ return rt
             return list == null ? typeof(object) : list.GetGenericArguments()[0];
         }
 
+        /// <summary>
+        /// The item at a 0-based index; past either end, nil, as a Lua table gives.
+        /// </summary>
         int GetItem(IntPtr L)
         {
-            Push(L, ((IList)FastGetCSObj(L, 1))[LuaAPI.xlua_tointeger(L, 2)]);
+            IList list = (IList)FastGetCSObj(L, 1);
+            int i = LuaAPI.xlua_tointeger(L, 2);
+            Push(L, i >= 0 && i < list.Count ? list[i] : null);
             return 1;
         }
 

@@ -1,0 +1,191 @@
+using System;
+using System.IO;
+using UnityEngine;
+using XLua;
+using XLua.CSObjectWrap;
+using Xunit;
+using LuaAPI = XLua.LuaDLL.Lua;
+
+public class XLuaTests : IDisposable
+{
+    static XLuaTests()
+    {
+        // The register is not in the build yet: reach the wrappers this issue brings in the way its initer does.
+        LuaEnv.AddIniter((env, translator) =>
+        {
+            translator.DelayWrapLoader(typeof(Callanor.Debuger), CallanorDebugerWrap.__Register);
+            translator.DelayWrapLoader(typeof(Callanor.DebuggerTool), CallanorDebuggerToolWrap.__Register);
+            translator.DelayWrapLoader(typeof(CallanorExt), CallanorExtWrap.__Register);
+            translator.DelayWrapLoader(typeof(FollowCamera), FollowCameraWrap.__Register);
+            translator.DelayWrapLoader(typeof(Probe), Probe.__Register);
+            translator.AddInterfaceBridgeCreator(typeof(System.Collections.IEnumerator), SystemCollectionsIEnumeratorBridge.__Create);
+        });
+    }
+
+    readonly LuaEnv env = new LuaEnv();
+    readonly StringWriter log = new StringWriter();
+    readonly TextWriter stdout = Console.Out;
+
+    public XLuaTests()
+    {
+        EngineLoop.Reset();
+        Console.SetOut(log);
+    }
+
+    public void Dispose()
+    {
+        Console.SetOut(stdout);
+        env.Dispose();
+        EngineLoop.Reset();
+    }
+
+    object[] Run(string script) => env.DoString(script);
+
+    /// <summary>
+    /// A wrapper written like the generated ones, for the runtime's rules no wrapper in the build exercises.
+    /// </summary>
+    public class Probe
+    {
+        public static void __Register(IntPtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            Utils.BeginObjectRegister(typeof(Probe), L, translator, 0, 0, 0, 0);
+            Utils.EndObjectRegister(typeof(Probe), L, translator, null, null, null, null, null);
+            Utils.BeginClassRegister(typeof(Probe), L, null, 3, 0, 0);
+            // Records the error and discards luaL_error's result, as TransportBaseWrap's event adder does.
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "RecordOnly", l =>
+            {
+                LuaAPI.luaL_error(l, "invalid arguments to Probe.RecordOnly!");
+                return 0;
+            });
+            Utils.RegisterFunc(L, Utils.CLS_IDX, "SameDelegate", l =>
+            {
+                ObjectTranslator t = ObjectTranslatorPool.Instance.Find(l);
+                LuaAPI.lua_pushboolean(l, t.GetDelegate<Action>(l, 1) == t.GetDelegate<Action>(l, 2));
+                return 1;
+            });
+            Utils.EndClassRegister(typeof(Probe), L, translator);
+        }
+    }
+
+    [Fact]
+    public void ScriptDrivesFollowCameraThroughItsWrapper()
+    {
+        object[] r = Run(@"
+            local V = CS.UnityEngine.Vector3
+            local target = CS.UnityEngine.GameObject('target')
+            local cam = CS.UnityEngine.GameObject('camera'):AddComponent(typeof(CS.UnityEngine.Camera))
+            fc = target:AddComponent(typeof(CS.FollowCamera))
+            fc._cameraTrans = cam.transform
+            fc.CameraOffset = V(0, 1, -10)
+            fc.Damping = V(0, 0, 0)
+            fc:StartFollow()
+            fc.transform.position = V(5, 2, 0)
+            local offset = fc.CameraOffset
+            offset.z = 99
+            return fc._cameraTrans == cam.transform, fc.CameraOffset.z, fc.Damping.x");
+        Assert.Equal(new object[] { true, -10.0, 0.0 }, r);
+        EngineLoop.Step();
+        EngineLoop.Step();
+        Assert.Equal(new object[] { 5.0, 3.0, -10.0 }, Run("local p = fc._cameraTrans.position return p.x, p.y, p.z"));
+    }
+
+    [Fact]
+    public void ScriptUsesDebugerCheckTimingAndWatch()
+    {
+        object[] r = Run(@"
+            local D = CS.Callanor.Debuger
+            D.BeginRecordTime('load')
+            local ran
+            D.WatchPerformance('watched', function() ran = true end)
+            return D.Check(nil, 'check {0} failed', 7), D.Check(0), D.EndRecordTime(false), ran");
+        Assert.Equal(false, r[0]);
+        Assert.Equal(true, r[1]);
+        Assert.StartsWith("load cost ", (string)r[2]);
+        Assert.Equal(true, r[3]);
+        Assert.Contains("check 7 failed", log.ToString());
+        Assert.Contains("watched cost ", log.ToString());
+    }
+
+    [Fact]
+    public void ScriptParentsObjectUnderSortLayer()
+    {
+        object[] r = Run(@"
+            local T = CS.Callanor.DebuggerTool
+            local layer = CS.UnityEngine.GameObject('GLOBAL\\UI\\Top')
+            local obj = CS.UnityEngine.GameObject('obj')
+            T.SetParent('UI', 'Top', obj)
+            local parented = obj.transform.parent == layer.transform
+            T.RemoveFromParent('UI', 'Top', obj)
+            T.SetParent('UI', 'Missing', obj)
+            return parented, obj.transform.parent");
+        Assert.Equal(new object[] { true, null }, r);
+        Assert.Contains("Sort layer is not exist", log.ToString());
+    }
+
+    [Fact]
+    public void ReflectionBindsBigIntegerBridgeWithOperators()
+    {
+        object[] r = Run(@"
+            local B = CS.BigIntegerBridge
+            local a, b = B('123456789012345678901234567890'), B('1000')
+            return (a + b):ToString(), B.Multiply(a, b):ToString(), a * b == B.Multiply(a, b), b < a, a:CompareTo(b), (-b):ToString()");
+        Assert.Equal(new object[] { "123456789012345678901234568890", "123456789012345678901234567890000", true, true, 1, "-1000" }, r);
+    }
+
+    [Fact]
+    public void ReflectionIndexesArraysFromZeroAndSharesEnumValues()
+    {
+        object[] r = Run(@"
+            local arr = CS.System.Array.CreateInstance(typeof(CS.System.Int32), 3)
+            arr[0] = 7
+            return arr[0], arr.Length, CS.UnityEngine.KeyCode.Escape == CS.UnityEngine.KeyCode.Escape");
+        Assert.Equal(new object[] { 7, 3, true }, r);
+    }
+
+    [Fact]
+    public void LuaTableRunsAsCoroutineBody()
+    {
+        Run(@"
+            steps = 0
+            local go = CS.UnityEngine.GameObject('runner')
+            go:AddComponent(typeof(CS.FollowCamera)):StartCoroutine({MoveNext = function(self) steps = steps + 1 return steps < 3 end})");
+        for (int i = 0; i < 4; i++)
+            EngineLoop.Step();
+        Assert.Equal(3, env.Global.Get<int>("steps"));
+    }
+
+    [Fact]
+    public void SameLuaFunctionGivesSameDelegate()
+    {
+        Assert.Equal(new object[] { true, false }, Run(@"
+            local P = CS.XLuaTests.Probe
+            local f, g = function() end, function() end
+            return P.SameDelegate(f, f), P.SameDelegate(f, g)"));
+    }
+
+    [Fact]
+    public void WrongCallsComeBackAsCatchableLuaErrors()
+    {
+        object[] r = Run(@"
+            local D, T = CS.Callanor.Debuger, CS.Callanor.DebuggerTool
+            local results = {}
+            local function try(f, ...) local ok, e = pcall(f, ...) results[#results + 1] = ok or e end
+            try(D.EndRecordTime, 1)
+            try(CS.XLuaTests.Probe.RecordOnly)
+            try(T.SetParent, 'a', 'b', 'not an object')
+            try(D.WatchPerformance, function() error('inner failure') end)
+            try(CS.BigIntegerBridge, {})
+            try(CS.CallanorExt)
+            try(coroutine.wrap(function() return D.EndRecordTime(1) end))
+            return table.unpack(results)");
+        Assert.Equal("invalid arguments to Callanor.Debuger.EndRecordTime!", r[0]);
+        Assert.Equal("invalid arguments to Probe.RecordOnly!", r[1]);
+        Assert.StartsWith("c# exception:System.InvalidCastException", (string)r[2]);
+        Assert.Contains("inner failure", (string)r[3]);
+        Assert.Equal("invalid arguments to BigIntegerBridge constructor!", r[4]);
+        Assert.Equal("CallanorExt does not have a constructor!", r[5]);
+        Assert.Equal("invalid arguments to Callanor.Debuger.EndRecordTime!", r[6]);
+        Assert.Equal(new object[] { true }, Run("return CS.Callanor.Debuger.Check(0)"));
+    }
+}
