@@ -68,6 +68,7 @@ public class ProgramStartTests : IDisposable
         Assert.Contains("main", log.ToString());
         Assert.Equal(1, Count("Lua function onBackPressed is missing"));
 
+        EngineLoop.Reset();
         log.GetStringBuilder().Clear();
         Player.Run(Folder("return {}"), new StringReader("lowmemory\n"));
         Assert.Equal(1, Count("Lua function Main is missing"));
