@@ -1,11 +1,8 @@
 using System;
-using BestHTTP.SignalR.Transports;
-using BestHTTP.SocketIO;
-using BestHTTP.SocketIO.Events;
+using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Zip.Compression;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 // The BestHTTP and SharpZipLib wrappers, from Lua scripts.
@@ -13,26 +10,37 @@ public class NetTests
 {
     static NetTests()
     {
-        // The register isn't in the build yet: the wrappers are registered here as it registers them.
-        LuaEnv.AddIniter((env, translator) =>
-        {
-            translator.DelayWrapLoader(typeof(Socket), BestHTTPSocketIOSocketWrap.__Register);
-            translator.DelayWrapLoader(typeof(Error), BestHTTPSocketIOErrorWrap.__Register);
-            translator.DelayWrapLoader(typeof(EventNames), BestHTTPSocketIOEventsEventNamesWrap.__Register);
-            translator.DelayWrapLoader(typeof(TransportBase), BestHTTPSignalRTransportsTransportBaseWrap.__Register);
-            translator.DelayWrapLoader(typeof(WebSocketTransport), BestHTTPSignalRTransportsWebSocketTransportWrap.__Register);
-            translator.DelayWrapLoader(typeof(BaseArchiveStorage), ICSharpCodeSharpZipLibZipBaseArchiveStorageWrap.__Register);
-            translator.DelayWrapLoader(typeof(ZipStrings), ICSharpCodeSharpZipLibZipZipStringsWrap.__Register);
-            translator.DelayWrapLoader(typeof(DeflaterConstants), ICSharpCodeSharpZipLibZipCompressionDeflaterConstantsWrap.__Register);
-            translator.DelayWrapLoader(typeof(DeflaterEngine), ICSharpCodeSharpZipLibZipCompressionDeflaterEngineWrap.__Register);
-        });
+        LuaEnv.AddIniter((env, translator) => translator.DelayWrapLoader(typeof(Storage), Storage.__Register));
     }
 
-    // Runs the script and gives back what it returns.
-    static string Run(string lua)
+    // A storage derived from BaseArchiveStorage as the game's are (the register names the wrappers of
+    // MemoryArchiveStorage and DiskArchiveStorage, which the first commit doesn't hold): its wrapper adds no
+    // members, so Lua reaches the inherited ones through BaseArchiveStorage's wrapper.
+    public class Storage : BaseArchiveStorage
+    {
+        public Storage(FileUpdateMode mode) : base(mode) { }
+        public override Stream GetTemporaryOutput() => new MemoryStream();
+        public override Stream ConvertTemporaryToFinal() => null;
+        public override Stream MakeTemporaryCopy(Stream stream) => stream;
+        public override Stream OpenForDirectUpdate(Stream stream) => stream;
+        public override void Dispose() { }
+
+        public static void __Register(IntPtr L)
+        {
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            Utils.BeginObjectRegister(typeof(Storage), L, translator, 0, 0, 0, 0);
+            Utils.EndObjectRegister(typeof(Storage), L, translator, null, null, null, null, null);
+            Utils.BeginClassRegister(typeof(Storage), L, null, 1, 0, 0);
+            Utils.EndClassRegister(typeof(Storage), L, translator);
+        }
+    }
+
+    // Runs the script (with the global storage set) and gives back what it returns.
+    static string Run(string lua, Storage storage = null)
     {
         using (LuaEnv env = new LuaEnv())
         {
+            env.Global.Set("storage", storage);
             return (string)env.DoString(lua)[0];
         }
     }
@@ -42,7 +50,7 @@ public class NetTests
     [Fact]
     public void SocketHandlersGetTheEchoedEventsUntilTakenOff()
     {
-        Assert.Equal("a1x once1 b1 a2 b2 b3 o5", Run(Log + @"
+        Assert.Equal("a1x once1x b1x a2 b2 b3 o5", Run(Log + @"
             local s = CS.BestHTTP.SocketIO.SocketManager().Socket
             local function handler(name) return function(socket, packet, args) add(name .. args[0] .. (args[1] or '')) end end
             local a, b = handler('a'), handler('b')
@@ -147,8 +155,8 @@ public class NetTests
                 add(Z.ConvertToString(Z.ConvertToArray('café')))
                 add(#Z.ConvertToArray(2048, 'café'))
                 add(Z.ConvertToStringExt(2048, 'café'))
-                add(Zip.MemoryArchiveStorage(Zip.FileUpdateMode.Direct).UpdateMode == Zip.FileUpdateMode.Direct)
-                return table.concat(log, ' ')"));
+                add(storage.UpdateMode == Zip.FileUpdateMode.Direct)
+                return table.concat(log, ' ')", new Storage(FileUpdateMode.Direct)));
         }
         finally
         {

@@ -94,11 +94,9 @@ namespace XLua.CSObjectWrap
                 int gen_param_count = LuaAPI.lua_gettop(L);
             
                 // The first overload matches whenever slot 2 is a string or nil and slot 3 is
-                // absent or any object. A Lua function in slot 3 is assignable to object, so it is
-                // taken here as a plain argument and never reaches the acknowledgement overload
-                // below. The acknowledgement overload is reached only when slot 3 fails the object
-                // check.
-                if(gen_param_count >= 2&& (LuaTypes.LUA_TNIL == LuaAPI.lua_type(L, 2) || LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TSTRING)&& (LuaTypes.LUA_TNONE == LuaAPI.lua_type(L, 3) || translator.Assignable<object>(L, 3))) 
+                // absent or any object but an acknowledgement callback. A Lua function in slot 3
+                // goes to the acknowledgement overload below.
+                if(gen_param_count >= 2&& (LuaTypes.LUA_TNIL == LuaAPI.lua_type(L, 2) || LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TSTRING)&& (LuaTypes.LUA_TNONE == LuaAPI.lua_type(L, 3) || translator.Assignable<object>(L, 3) && !translator.Assignable<BestHTTP.SocketIO.Events.SocketIOAckCallback>(L, 3))) 
                 {
                     // A nil in slot 2 passes the type check above, so _event can be null when it
                     // reaches Emit.
