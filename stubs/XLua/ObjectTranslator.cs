@@ -300,7 +300,7 @@ return rt
 
         /// <summary>
         /// Builds the type's metatable from the four tables Utils.BeginObjectRegister pushed, and pops them. A
-        /// wrapped type falls back to its base type's members; a reflected type resolves its members on first use.
+        /// reflected type resolves the members it declares on first use; both fall back to their base type's members.
         /// </summary>
         internal void EndObject(IntPtr L, Type type, bool reflected)
         {
@@ -308,7 +308,7 @@ return rt
             PushRuntime(lua, "objmeta");
             for (int i = 0; i < 4; i++)
                 lua.PushCopy(-5);
-            if (!reflected && type.BaseType != null)
+            if (type.BaseType != null)
             {
                 EnsureType(L, type.BaseType);
                 lua.RawGetInteger(LuaRegistry.Index, metaRefs[type.BaseType]);
@@ -426,6 +426,9 @@ return rt
         bool ResolveMember(IntPtr L, Type type, bool isStatic, string name)
         {
             BindingFlags flags = BindingFlags.Public | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance);
+            // Inherited instance members come from the base type's binding: its wrapper, where it has one.
+            if (!isStatic && type.BaseType != null && type.GetMember(name, flags | BindingFlags.DeclaredOnly).Length == 0)
+                return false;
             MethodBase[] methods = type.GetMethods(flags).Where(m => m.Name == name && !m.IsGenericMethodDefinition).ToArray();
             string fullName = type.Name + "." + name;
             if (methods.Length > 0)

@@ -22,6 +22,8 @@ namespace XLua
             int getter_count, int setter_count, int type_id = -1)
         {
             KeraLua.Lua lua = LuaAPI.State(L);
+            // Registering a type can register its base types first, each with its own tables on this stack.
+            lua.CheckStack(32);
             lua.CreateTable(0, meta_count);
             lua.CreateTable(0, method_count);
             lua.CreateTable(0, getter_count);
@@ -45,6 +47,7 @@ namespace XLua
             int static_getter_count, int static_setter_count)
         {
             KeraLua.Lua lua = LuaAPI.State(L);
+            lua.CheckStack(32);
             lua.CreateTable(0, class_field_count);
             lua.CreateTable(0, 2);
             lua.CreateTable(0, static_getter_count);
