@@ -13,12 +13,6 @@ public class AudioManagerTests : IDisposable
     readonly LuaEnv env;
     readonly string dir = Directory.CreateTempSubdirectory("audio").FullName;
 
-    // The register (XLua_Gen_Initer_Register__) isn't in the build yet: its entry for the manager, made the same way.
-    static AudioManagerTests()
-    {
-        LuaEnv.AddIniter((luaenv, translator) => translator.DelayWrapLoader(typeof(AudioManager), XLua.CSObjectWrap.CallanorAudioManagerWrap.__Register));
-    }
-
     public AudioManagerTests()
     {
         EngineLoop.Reset();
