@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using XLua;
 using Xunit;
 
@@ -8,25 +6,6 @@ using Xunit;
 // such as Sha256Digest or RsaEngine, through the reflection binding).
 public class BouncyCastleTests : IDisposable
 {
-    static BouncyCastleTests()
-    {
-        // The register is not in the build yet: register every BouncyCastle wrapper as its entries do.
-        Dictionary<string, Type> types = typeof(Org.BouncyCastle.Math.BigInteger).Assembly.GetTypes()
-            .Concat(typeof(Org.BouncyCastle.Crypto.Tls.LegacyTlsClient).Assembly.GetTypes())
-            .Where(t => t.FullName.StartsWith("Org.BouncyCastle."))
-            .ToDictionary(t => t.FullName.Replace(".", "").Replace("+", "") + "Wrap");
-        var wrappers = typeof(ObjectTranslator).Assembly.GetTypes()
-            .Where(t => t.Namespace == "XLua.CSObjectWrap" && t.Name.StartsWith("OrgBouncyCastle"))
-            .Select(t => (type: types[t.Name], register: t.GetMethod("__Register").CreateDelegate<Action<IntPtr>>()))
-            .ToList();
-        Assert.Equal(124, wrappers.Count);
-        LuaEnv.AddIniter((env, translator) =>
-        {
-            foreach (var w in wrappers)
-                translator.DelayWrapLoader(w.type, w.register);
-        });
-    }
-
     readonly LuaEnv env = new LuaEnv();
 
     public void Dispose()
