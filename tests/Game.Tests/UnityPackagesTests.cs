@@ -7,30 +7,10 @@ using UnityEngine.Timeline;
 using UnityStandardAssets.ImageEffects;
 using DG.Tweening.Core;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class UnityPackagesTests : IDisposable
 {
-    static UnityPackagesTests()
-    {
-        // The register is not in the build yet: reach the wrappers the way its initer does.
-        LuaEnv.AddIniter((env, translator) =>
-        {
-            translator.DelayWrapLoader(typeof(PostProcessLayer), UnityEngineRenderingPostProcessingPostProcessLayerWrap.__Register);
-            translator.DelayWrapLoader(typeof(Bloom), UnityStandardAssetsImageEffectsBloomWrap.__Register);
-            translator.DelayWrapLoader(typeof(BloomAndFlares), UnityStandardAssetsImageEffectsBloomAndFlaresWrap.__Register);
-            translator.DelayWrapLoader(typeof(Antialiasing), UnityStandardAssetsImageEffectsAntialiasingWrap.__Register);
-            translator.DelayWrapLoader(typeof(DOTweenAnimationType), DGTweeningCoreDOTweenAnimationTypeWrap.__Register);
-            translator.DelayWrapLoader(typeof(ControlTrack), UnityEngineTimelineControlTrackWrap.__Register);
-            translator.DelayWrapLoader(typeof(Extrapolation), UnityEngineTimelineExtrapolationWrap.__Register);
-            translator.DelayWrapLoader(typeof(GroupTrack), UnityEngineTimelineGroupTrackWrap.__Register);
-            translator.DelayWrapLoader(typeof(LightControlBehaviour), UnityEngineTimelineLightControlBehaviourWrap.__Register);
-            translator.DelayWrapLoader(typeof(LightControlClip), UnityEngineTimelineLightControlClipWrap.__Register);
-            translator.DelayWrapLoader(typeof(LightControlMixerBehaviour), UnityEngineTimelineLightControlMixerBehaviourWrap.__Register);
-        });
-    }
-
     readonly LuaEnv env = new LuaEnv();
 
     public UnityPackagesTests()
