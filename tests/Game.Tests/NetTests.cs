@@ -8,39 +8,11 @@ using Xunit;
 // The BestHTTP and SharpZipLib wrappers, from Lua scripts.
 public class NetTests
 {
-    static NetTests()
-    {
-        LuaEnv.AddIniter((env, translator) => translator.DelayWrapLoader(typeof(Storage), Storage.__Register));
-    }
-
-    // A storage derived from BaseArchiveStorage as the game's are (the register names the wrappers of
-    // MemoryArchiveStorage and DiskArchiveStorage, which the first commit doesn't hold): its wrapper adds no
-    // members, so Lua reaches the inherited ones through BaseArchiveStorage's wrapper.
-    public class Storage : BaseArchiveStorage
-    {
-        public Storage(FileUpdateMode mode) : base(mode) { }
-        public override Stream GetTemporaryOutput() => new MemoryStream();
-        public override Stream ConvertTemporaryToFinal() => null;
-        public override Stream MakeTemporaryCopy(Stream stream) => stream;
-        public override Stream OpenForDirectUpdate(Stream stream) => stream;
-        public override void Dispose() { }
-
-        public static void __Register(IntPtr L)
-        {
-            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-            Utils.BeginObjectRegister(typeof(Storage), L, translator, 0, 0, 0, 0);
-            Utils.EndObjectRegister(typeof(Storage), L, translator, null, null, null, null, null);
-            Utils.BeginClassRegister(typeof(Storage), L, null, 1, 0, 0);
-            Utils.EndClassRegister(typeof(Storage), L, translator);
-        }
-    }
-
-    // Runs the script (with the global storage set) and gives back what it returns.
-    static string Run(string lua, Storage storage = null)
+    // Runs the script and gives back what it returns.
+    static string Run(string lua)
     {
         using (LuaEnv env = new LuaEnv())
         {
-            env.Global.Set("storage", storage);
             return (string)env.DoString(lua)[0];
         }
     }
@@ -155,8 +127,8 @@ public class NetTests
                 add(Z.ConvertToString(Z.ConvertToArray('café')))
                 add(#Z.ConvertToArray(2048, 'café'))
                 add(Z.ConvertToStringExt(2048, 'café'))
-                add(storage.UpdateMode == Zip.FileUpdateMode.Direct)
-                return table.concat(log, ' ')", new Storage(FileUpdateMode.Direct)));
+                add(Zip.MemoryArchiveStorage(Zip.FileUpdateMode.Direct).UpdateMode == Zip.FileUpdateMode.Direct)
+                return table.concat(log, ' ')"));
         }
         finally
         {

@@ -10,16 +10,8 @@ public class XLuaTests : IDisposable
 {
     static XLuaTests()
     {
-        // The register is not in the build yet: reach the wrappers this issue brings in the way its initer does.
-        LuaEnv.AddIniter((env, translator) =>
-        {
-            translator.DelayWrapLoader(typeof(Callanor.Debuger), CallanorDebugerWrap.__Register);
-            translator.DelayWrapLoader(typeof(Callanor.DebuggerTool), CallanorDebuggerToolWrap.__Register);
-            translator.DelayWrapLoader(typeof(CallanorExt), CallanorExtWrap.__Register);
-            translator.DelayWrapLoader(typeof(FollowCamera), FollowCameraWrap.__Register);
-            translator.DelayWrapLoader(typeof(Probe), Probe.__Register);
-            translator.AddInterfaceBridgeCreator(typeof(System.Collections.IEnumerator), SystemCollectionsIEnumeratorBridge.__Create);
-        });
+        // A test-only wrapper, beside the ones the register holds.
+        LuaEnv.AddIniter((env, translator) => translator.DelayWrapLoader(typeof(Probe), Probe.__Register));
     }
 
     readonly LuaEnv env = new LuaEnv();
