@@ -44,7 +44,7 @@ namespace NSUListView
 			}
 		}
 
-		public virtual void Init()
+		public void Init()
 		{
 			scrollRect.onValueChanged.AddListener(OnValueChanged);
 		}
@@ -58,7 +58,7 @@ namespace NSUListView
 		public abstract Vector2 GetContentSize();
 
 		// Every item takes the size of itemPrefab.
-		public virtual Vector2 GetItemSize(int index)
+		public Vector2 GetItemSize(int index)
 		{
 			return ((RectTransform)itemPrefab.transform).sizeDelta;
 		}
