@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using NSUListView;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using XLua;
 using Xunit;
 
 public class ListViewTests
@@ -220,5 +222,71 @@ public class ListViewTests
         PageDrag(view, 8 / 14f - 0.1f / 14, 30);
         Assert.Equal(8, pages.Last());
         Assert.Equal(8 / 14f, view.scrollRect.horizontalNormalizedPosition, 4);
+    }
+
+    [Fact]
+    public void ScriptLaysOutSimpleListByAlignment()
+    {
+        // A row 300 wide of items 50 wide, 10 apart: 3 items take 170.
+        USimpleListView list = MakeList<USimpleListView>(Layout.Horizontal, 300, 100, 50, 50);
+        list.spacing = new Vector2(10, 0);
+        list.itemCount = 3;
+        using (LuaEnv env = new LuaEnv())
+        {
+            env.Global.Set("list", list);
+            object[] r = env.DoString(@"
+                list.alignment = CS.NSUListView.Alignment.Center
+                local centred = list:GetItemGameObject(2)
+                local r = {list:GetContentSize().x, list:GetItemAnchorPos(0).x, centred.transform.anchoredPosition.x,
+                    list:GetItemSize(0).y, list:GetMaxShowItemNum(), list.itemPrefab.name}
+                list.alignment = CS.NSUListView.Alignment.End
+                r[#r + 1] = list:GetItemAnchorPos(0).x
+                local first = list:GetItemGameObject(0)
+                -- 10 items fill the row, which scrolls 150 on: items 0 and 1 are out of view.
+                list.itemCount = 10
+                list.content.anchoredPosition = CS.UnityEngine.Vector2(-150, 0)
+                list:HideNonuseableItems()
+                r[#r + 1] = list:GetContentSize().x
+                r[#r + 1] = list:GetStartIndex()
+                r[#r + 1] = first.activeSelf
+                return table.unpack(r)");
+            Assert.Equal(new object[] { 300.0, 65.0, 185.0, 50.0, 6, "item", 130.0, 590.0, 2, false }, r);
+        }
+    }
+
+    // An item view showing a label, sized by it; reached only through IUListItemView.
+    public class LabelItem : MonoBehaviour, IUListItemView
+    {
+        public string label;
+
+        void IUListItemView.SetData(object data)
+        {
+            label = (string)data;
+        }
+
+        Vector2 IUListItemView.GetItemSize(object data)
+        {
+            return new Vector2(10 * ((string)data).Length, 20);
+        }
+    }
+
+    // Waits for the xLua stand-in to reach a wrapped interface's members on an object of a type that implements it.
+    [Fact(Skip = "the xLua stand-in binds objects by their runtime type and its base types only, not wrapped interfaces")]
+    public void ScriptFillsItemViewsThroughTheirInterface()
+    {
+        USimpleListView list = MakeList<USimpleListView>(Layout.Vertical, 100, 100, 50, 20);
+        list.itemPrefab.AddComponent<LabelItem>();
+        list.itemCount = 2;
+        using (LuaEnv env = new LuaEnv())
+        {
+            env.Global.Set("list", list);
+            object[] r = env.DoString(@"
+                local view = list:GetItemGameObject(1):GetComponent(typeof(CS.NSUListView.IUListItemView))
+                view:SetData('second')
+                return view:GetItemSize('four').x");
+            Assert.Equal(40.0, r[0]);
+        }
+        Assert.Equal("second", list.GetItemGameObject(1).GetComponent<LabelItem>().label);
+        Assert.Null(list.GetItemGameObject(0).GetComponent<LabelItem>().label);
     }
 }
