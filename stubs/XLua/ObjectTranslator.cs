@@ -50,12 +50,13 @@ function rt.settable(t, k, v)
     t[k] = v
 end
 
--- Instance lookup: methods, then getters, then array items, then members found by reflection, then the base type.
-function rt.objmeta(meta, methods, getters, setters, base, getitem, setitem, resolve)
+-- Instance lookup: methods, then getters, then array items, then members found by reflection, then the base type
+-- and the wrapped interfaces (bases[1] is the base type, if any).
+function rt.objmeta(meta, methods, getters, setters, bases, getitem, setitem, resolve)
     for k, v in pairs(meta) do
         if type(k) == 'string' and k:sub(1, 2) ~= '__' then methods[k] = v end
     end
-    local bindex, bnewindex = base and base.__index, base and base.__newindex
+    local bnewindex = bases[1] and bases[1].__newindex
     meta.__index = function(o, k)
         local v = methods[k]
         if v ~= nil then return v end
@@ -68,7 +69,10 @@ function rt.objmeta(meta, methods, getters, setters, base, getitem, setitem, res
             v = getters[k]
             if v ~= nil then return v(o) end
         end
-        if bindex then return bindex(o, k) end
+        for i = 1, #bases do
+            v = bases[i].__index(o, k)
+            if v ~= nil then return v end
+        end
     end
     meta.__newindex = function(o, k, v)
         local s = setters[k]
@@ -139,6 +143,7 @@ return rt
         readonly List<lua_CSFunction> functions = new List<lua_CSFunction>();
         readonly Dictionary<Type, Action<IntPtr>> loaders = new Dictionary<Type, Action<IntPtr>>();
         readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> bridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
+        readonly HashSet<Type> wrapped = new HashSet<Type>();
         readonly Dictionary<Type, int> metaRefs = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
         readonly Dictionary<int, object> objects = new Dictionary<int, object>();
@@ -287,7 +292,10 @@ return rt
             if (metaRefs.ContainsKey(type))
                 return;
             if (loaders.Remove(type, out Action<IntPtr> loader))
+            {
+                wrapped.Add(type);
                 loader(L);
+            }
             else
                 ReflectionRegister(L, type);
         }
@@ -300,7 +308,8 @@ return rt
 
         /// <summary>
         /// Builds the type's metatable from the four tables Utils.BeginObjectRegister pushed, and pops them. A
-        /// reflected type resolves the members it declares on first use; both fall back to their base type's members.
+        /// reflected type resolves the members it declares on first use; both fall back to their base type's members,
+        /// and a reflected type to the wrapped interfaces it implements.
         /// </summary>
         internal void EndObject(IntPtr L, Type type, bool reflected)
         {
@@ -308,13 +317,14 @@ return rt
             PushRuntime(lua, "objmeta");
             for (int i = 0; i < 4; i++)
                 lua.PushCopy(-5);
-            if (type.BaseType != null)
+            lua.NewTable();
+            IEnumerable<Type> interfaces = reflected ? type.GetInterfaces().Where(i => loaders.ContainsKey(i) || wrapped.Contains(i)) : Type.EmptyTypes;
+            foreach (Type t in interfaces.Prepend(type.BaseType).Where(t => t != null))
             {
-                EnsureType(L, type.BaseType);
-                lua.RawGetInteger(LuaRegistry.Index, metaRefs[type.BaseType]);
+                EnsureType(L, t);
+                lua.RawGetInteger(LuaRegistry.Index, metaRefs[t]);
+                lua.RawSetInteger(-2, lua.RawLen(-2) + 1);
             }
-            else
-                lua.PushNil();
             Type element = reflected ? ElementType(type) : null;
             if (element != null)
             {

@@ -270,8 +270,8 @@ public class ListViewTests
         }
     }
 
-    // Waits for the xLua stand-in to reach a wrapped interface's members on an object of a type that implements it.
-    [Fact(Skip = "the xLua stand-in binds objects by their runtime type and its base types only, not wrapped interfaces")]
+    // LabelItem implements the interface explicitly, so the script reaches it only through the interface's wrapper.
+    [Fact]
     public void ScriptFillsItemViewsThroughTheirInterface()
     {
         USimpleListView list = MakeList<USimpleListView>(Layout.Vertical, 100, 100, 50, 20);
