@@ -104,7 +104,10 @@ public class XLuaTests : IDisposable
     {
         object[] r = Run(@"
             local T = CS.Callanor.DebuggerTool
-            local layer = CS.UnityEngine.GameObject('GLOBAL\\UI\\Top')
+            local GameObject = CS.UnityEngine.GameObject
+            local layer, ui = GameObject('Top'), GameObject('UI')
+            ui.transform:SetParent(GameObject('GLOBAL').transform)
+            layer.transform:SetParent(ui.transform)
             local obj = CS.UnityEngine.GameObject('obj')
             T.SetParent('UI', 'Top', obj)
             local parented = obj.transform.parent == layer.transform
