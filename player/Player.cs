@@ -1,6 +1,7 @@
 // The host's part (Unity's, outside the engine): builds the scene the engine would load, runs its frames through the
 // UnityEngine stand-in, and turns lines on standard input into the host's events.
 using System.IO;
+using System.Text;
 using Callanor;
 using UnityEngine;
 
@@ -17,12 +18,42 @@ public static class Player
     }
 
     /// <summary>
+    /// What the host provides before the first frame, as Unity's runtime does: a failed assert is logged and the game
+    /// goes on (.NET's default ends the process), and the legacy code pages (437, 936, 1252, ...) are at hand.
+    /// </summary>
+    public static void Init()
+    {
+        System.Diagnostics.Trace.Listeners.Clear();
+        System.Diagnostics.Trace.Listeners.Add(new ConsoleListener());
+        Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+    }
+
+    class ConsoleListener : System.Diagnostics.TraceListener
+    {
+        public override void Fail(string message, string detailMessage)
+        {
+            Debug.LogError(("Assertion failed: " + message + " " + detailMessage).TrimEnd());
+        }
+
+        public override void Write(string message)
+        {
+            System.Console.Write(message);
+        }
+
+        public override void WriteLine(string message)
+        {
+            Debug.Log(message);
+        }
+    }
+
+    /// <summary>
     /// Runs the game with scripts from scriptFolder. Each input line is one event and one frame: `escape` (Escape
     /// held for that frame), `lowmemory`, `anti TEXT` (the Android side's anti-addiction call) and `quit`; the game
     /// stops at quit or at the end of input.
     /// </summary>
     public static void Run(string scriptFolder, TextReader input)
     {
+        Init();
         LuaModule.ScriptFolder = Path.GetFullPath(scriptFolder);
         GameObject root = new GameObject("Game");
         root.AddComponent<LuaBehaviour>();

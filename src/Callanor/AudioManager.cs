@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.Networking;
 
 namespace Callanor
 {
@@ -173,11 +174,12 @@ namespace Callanor
         /// Passes to the clip (null: to silence) after delay seconds. Immediate stops the music, Fade fades it out over
         /// fadeDuration; either then waits nextDelay seconds and starts the clip (Fade fading it in over fadeDuration).
         /// CrossFade starts the clip at once and raises it over crossFadeDuration while the music fades out. A transition
-        /// under way is cut short; the music pauses with its transition.
+        /// under way is cut short and a pause ends; the music pauses with its transition.
         /// </summary>
         public void PlayBGM(AudioClip clip, MusicTransition transition, float delay, float fadeDuration, float crossFadeDuration, float nextDelay)
         {
             StopAllCoroutines();
+            musicPaused = false;
             oldMusic.Stop();
             StartCoroutine(Transition(clip, transition, delay, fadeDuration, crossFadeDuration, nextDelay));
         }
@@ -363,20 +365,29 @@ namespace Callanor
         }
 
         /// <summary>
-        /// Loads the clip at path and hands it to callback (if any); with addToPlaylist it also joins the playlist.
-        /// A clip that can't be loaded is reported and nothing is called.
+        /// Loads the clip at path through a request, and on a later frame hands it to callback (if any); with
+        /// addToPlaylist it also joins the playlist. A clip that can't be loaded is reported and nothing is called.
         /// </summary>
         public void LoadClip(string path, AudioType audioType, bool addToPlaylist, Action<AudioClip> callback)
         {
-            AudioClip clip = AudioClip.LoadFromFile(path, audioType);
-            if (clip == null)
+            StartCoroutine(Load(path, audioType, addToPlaylist, callback));
+        }
+
+        IEnumerator Load(string path, AudioType audioType, bool addToPlaylist, Action<AudioClip> callback)
+        {
+            using (UnityWebRequest request = UnityWebRequestMultimedia.GetAudioClip("file://" + path, audioType))
             {
-                Debug.LogError("AudioManager: can't load a " + audioType + " clip from " + path);
-                return;
+                yield return request.SendWebRequest();
+                if (request.result != UnityWebRequest.Result.Success)
+                {
+                    Debug.LogError("AudioManager: can't load a " + audioType + " clip from " + path + ": " + request.error);
+                    yield break;
+                }
+                AudioClip clip = DownloadHandlerAudioClip.GetContent(request);
+                if (addToPlaylist)
+                    AddToPlaylist(clip);
+                callback?.Invoke(clip);
             }
-            if (addToPlaylist)
-                AddToPlaylist(clip);
-            callback?.Invoke(clip);
         }
 
         public void SaveBGMPreferences()

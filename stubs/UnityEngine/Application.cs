@@ -15,11 +15,6 @@ namespace UnityEngine
             get { return Folder("persistent"); }
         }
 
-        public static string dataPath
-        {
-            get { return Folder("Data"); }
-        }
-
         static string Folder(string name)
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Game", name)).FullName;

@@ -1,13 +1,13 @@
 // Stand-in for Unity's audio classes and PlayerPrefs. AudioClip is a named clip with a length (read from a WAV file's
-// header; no samples are kept). AudioSource holds what it is set to play and, while playing, its time follows the game
-// clock as the frames pass (scaled by pitch) until the clip ends, unless it loops; nothing is heard. PlayerPrefs keeps
-// its keys in memory and Save writes them to a file in the app's persistent data folder, whence the first use reads them.
+// header by the request in Networking.cs; no samples are kept). AudioSource holds what it is set to play and, while
+// playing, its time follows the game clock as the frames pass until the clip ends, unless it loops; nothing is heard.
+// PlayerPrefs keeps its keys in memory and Save writes them to a file in the app's persistent data folder, whence the
+// first use reads them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text;
 
 namespace UnityEngine
 {
@@ -19,41 +19,13 @@ namespace UnityEngine
 
     public partial class AudioClip : Object
     {
-        public float length { get; private set; }
-
-        /// <summary>
-        /// Reads a clip from a file, as Unity's request for an audio clip at a path does; the stand-in reads WAV files
-        /// only. Null when the file is missing or isn't a WAV file. The clip is named after the file.
-        /// </summary>
-        public static AudioClip LoadFromFile(string path, AudioType audioType)
-        {
-            if (audioType != AudioType.WAV || !File.Exists(path))
-                return null;
-            byte[] bytes = File.ReadAllBytes(path);
-            string Tag(int at) => Encoding.ASCII.GetString(bytes, at, 4);
-            if (bytes.Length < 12 || Tag(0) != "RIFF" || Tag(8) != "WAVE")
-                return null;
-            int rate = 0, blockAlign = 0, size;
-            for (int at = 12; at + 8 <= bytes.Length; at += 8 + size + (size & 1))
-            {
-                size = BitConverter.ToInt32(bytes, at + 4);
-                if (Tag(at) == "fmt ")
-                {
-                    rate = BitConverter.ToInt32(bytes, at + 12);
-                    blockAlign = BitConverter.ToInt16(bytes, at + 20);
-                }
-                else if (Tag(at) == "data" && rate > 0)
-                    return new AudioClip { name = Path.GetFileNameWithoutExtension(path), length = (float)(size / blockAlign) / rate };
-            }
-            return null;
-        }
+        public float length { get; internal set; }
     }
 
     public partial class AudioSource : Behaviour
     {
         float m_Volume = 1f;
         float m_Time;
-        float m_Pitch = 1f;
         bool m_Loop;
         bool m_Playing;
         bool m_Paused;
@@ -72,12 +44,6 @@ namespace UnityEngine
         {
             get { return m_Loop; }
             set { Advance(); m_Loop = value; }
-        }
-
-        public float pitch
-        {
-            get { return m_Pitch; }
-            set { Advance(); m_Pitch = value; }
         }
 
         public float time
@@ -120,14 +86,14 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Brings the play position up to the clock: the game time passed since the last look, scaled by pitch; at the
+        /// Brings the play position up to the clock: the game time passed since the last look; at the
         /// clip's end a looping source wraps round and any other one stops.
         /// </summary>
         void Advance()
         {
             if (m_Playing)
             {
-                m_Time += (Time.time - m_SyncedAt) * m_Pitch;
+                m_Time += Time.time - m_SyncedAt;
                 if (m_Time >= clip.length && m_Loop)
                     m_Time %= clip.length;
                 else if (m_Time >= clip.length)

@@ -99,18 +99,7 @@ namespace UnityEngine
         internal IEnumerator m_Routine;
         internal bool m_Done;
         internal int m_LastFrame;
-        internal float m_ResumeAt;
         internal Coroutine m_WaitFor;
         internal readonly System.Collections.Generic.List<Coroutine> m_Waiters = new System.Collections.Generic.List<Coroutine>();
-    }
-
-    public sealed partial class WaitForSeconds
-    {
-        internal readonly float m_Seconds;
-
-        public WaitForSeconds(float seconds)
-        {
-            m_Seconds = seconds;
-        }
     }
 }

@@ -47,7 +47,7 @@ namespace UnityEngine
             }
             foreach (Coroutine co in s_Coroutines.ToArray())
             {
-                if (!co.m_Done && co.m_WaitFor == null && co.m_LastFrame != s_Frame && Time.time >= co.m_ResumeAt)
+                if (!co.m_Done && co.m_WaitFor == null && co.m_LastFrame != s_Frame)
                     Resume(co);
             }
             foreach (MonoBehaviour mb in live)
@@ -211,14 +211,14 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Runs a coroutine to its next yield and reads what it waits for: null (next frame), WaitForSeconds, a nested
-        /// IEnumerator (started as a coroutine of the same owner) or a Coroutine. When it ends, those waiting for it go on
+        /// Runs a coroutine to its next yield and reads what it waits for: a nested IEnumerator (started as a coroutine
+        /// of the same owner), a Coroutine, or else the next frame (null, or an operation, which the stand-in finishes
+        /// when it starts). When it ends, those waiting for it go on
         /// at once.
         /// </summary>
         static void Resume(Coroutine co)
         {
             co.m_LastFrame = s_Frame;
-            co.m_ResumeAt = 0;
             co.m_WaitFor = null;
             bool more;
             try
@@ -244,9 +244,7 @@ namespace UnityEngine
                 return;
             }
             object current = co.m_Routine.Current;
-            if (current is WaitForSeconds wait)
-                co.m_ResumeAt = Time.time + wait.m_Seconds;
-            else if (current is IEnumerator nested)
+            if (current is IEnumerator nested)
                 WaitFor(co, StartCoroutine(co.m_Owner, nested));
             else if (current is Coroutine other)
                 WaitFor(co, other);

@@ -93,7 +93,6 @@ namespace UnityEngine.Rendering.PostProcessing
         public PostProcessDebugLayer debugLayer = new PostProcessDebugLayer();
         public bool breakBeforeColorGrading;
 
-        PostProcessResources m_Resources;
         readonly Dictionary<Type, PostProcessBundle> m_Bundles = new Dictionary<Type, PostProcessBundle>();
 
         public Dictionary<PostProcessEvent, List<PostProcessBundle>> sortedBundles { get; private set; }
@@ -102,8 +101,6 @@ namespace UnityEngine.Rendering.PostProcessing
 
         public void Init(PostProcessResources resources)
         {
-            if (resources != null)
-                m_Resources = resources;
             InitBundles();
         }
 

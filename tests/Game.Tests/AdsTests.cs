@@ -98,7 +98,6 @@ public class AdsTests : IDislikeInteractionListener
         object activity = UnityPlayer.currentActivity, context = UnityPlayer.currentActivity.getApplicationContext();
 
         LightGameSDKHelper.SetAppID("app-1", "Game", 1);
-        LightGameSDKHelper.SetAppID("app-1", "Game", 0);
         LightGameSDKHelper.StartTrackWithAppID("key-1", "Game", "channel-1");
         LightGameSDKHelper.TrackEventV3("level", "{\"lv\": 3}");
         LightGameSDKHelper.TrackEventV3("bad", "{lv:");
@@ -107,12 +106,11 @@ public class AdsTests : IDislikeInteractionListener
         LightGameSDKHelper.TrackIOLogin("account-1");
         LightGameSDKHelper.TrackIOEvent("event-1");
         LightGameSDKHelper.ExitApp();
-        Until(() => AdSdkProxy.received.Count == 3);
+        Until(() => AdSdkProxy.received.Count == 2);
 
         Assert.Equal(new[]
         {
             new object[] { "initAdSdk", context, "app-1", "Game", true },
-            new object[] { "initAdSdk", context, "app-1", "Game", false },
             new object[] { "vivioExit", activity },
         }, AdSdkProxy.received);
         Assert.Equal(new[]

@@ -26,12 +26,11 @@ public class AudioManagerTests : IDisposable
             renew()
             MT = CS.Callanor.MusicTransition
             function step(n) for i = 1, n do CS.UnityEngine.EngineLoop.Step(0.25) end end
-            function load(name)
-                local clip
-                A:LoadClip([[{dir}/]] .. name .. '.wav', CS.UnityEngine.AudioType.WAV, false, function(c) clip = c end)
-                return clip
+            local function load(name)
+                A:LoadClip([[{dir}/]] .. name .. '.wav', CS.UnityEngine.AudioType.WAV, false, function(c) _G[name] = c end)
             end
-            song, hit = load('song'), load('hit')");
+            load('song') load('hit')
+            assert(song == nil) step(1) assert(song and hit)");
     }
 
     public void Dispose()
@@ -97,6 +96,10 @@ public class AudioManagerTests : IDisposable
         Lua("A:PlayBGM(song, MT.Immediate, 0.5) step(1) assert(A.CurrentMusicClip == hit) step(1)");
         Assert.Equal(1f, Volume("song"));
         Lua("A:StopBGM() assert(A.CurrentMusicClip == nil and not A.IsMusicPlaying)");
+
+        // PlayBGM ends a pause, so the next fade moves.
+        Lua("A:PauseBGM() A:PlayBGM(hit) A:PlayBGM(song, MT.Fade, 0, 0.5) step(6)");
+        Assert.Equal(1f, Volume("song"));
     }
 
     [Fact]
@@ -193,6 +196,7 @@ public class AudioManagerTests : IDisposable
         Lua($@"
             assert(song.name == 'song' and math.abs(song.length - 1.5) < 1e-6 and A.Playlist.Count == 0)
             A:LoadClip([[{dir}/hit.wav]], CS.UnityEngine.AudioType.WAV, true)
+            step(1)
             A:AddToPlaylist(song)
             local listed = A:GetClipFromPlaylist('hit')
             assert(listed.length == 0.25 and A:GetClipFromPlaylist('song') == song and A.Playlist.Count == 2)
@@ -206,7 +210,7 @@ public class AudioManagerTests : IDisposable
         Console.SetOut(console);
         try
         {
-            Lua($"A:LoadClip([[{dir}/none.wav]], CS.UnityEngine.AudioType.WAV, true, function() called = true end)");
+            Lua($"A:LoadClip([[{dir}/none.wav]], CS.UnityEngine.AudioType.WAV, true, function() called = true end) step(1)");
         }
         finally
         {

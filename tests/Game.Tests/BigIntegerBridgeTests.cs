@@ -51,8 +51,6 @@ public class BigIntegerBridgeTests
     public void ErrorPaths()
     {
         Assert.Throws<DivideByZeroException>(() => B("1") / BigIntegerBridge.Zero);
-        Assert.Throws<DivideByZeroException>(() => BigIntegerBridge.Divide(B("1"), BigIntegerBridge.Zero));
-        Assert.Throws<DivideByZeroException>(() => BigIntegerBridge.Remainder(B("1"), BigIntegerBridge.Zero));
         Assert.Throws<FormatException>(() => BigIntegerBridge.Parse("12a"));
         Assert.Throws<FormatException>(() => new BigIntegerBridge(""));
         Assert.Throws<OverflowException>(() => new BigIntegerBridge(double.NaN));

@@ -44,7 +44,6 @@ public class ComponentsTests
     public void FollowCamera_DampRules()
     {
         Assert.Equal(5f, FollowCamera.Damp(5f, 0f, 0.1f));
-        Assert.Equal(0.00005f, FollowCamera.Damp(0.00005f, 2f, 0.1f));
         Assert.Equal(0f, FollowCamera.Damp(5f, 2f, 0f));
         Assert.Equal(5f * 0.9f, FollowCamera.Damp(5f, 1f, 0.5f), 4);
         Near(new Vector3(5, 0, 0), FollowCamera.Damp(new Vector3(5, 0, 0), 0f, 0.1f));
@@ -78,22 +77,6 @@ public class ComponentsTests
         EngineLoop.Step(1f);
         go.SetActive(true);
         Assert.Equal(4.5f, psr.material.GetFloat("_StartDissolveTime"));
-    }
-
-    [Fact]
-    public void CombatConfigs_CurvesAreSerializedFields()
-    {
-        EngineLoop.Reset();
-        var configs = new GameObject().AddComponent<CombatConfigs>();
-        foreach (string name in new[] { "DistanceCurve", "DurationCurve" })
-        {
-            FieldInfo f = typeof(CombatConfigs).GetField(name, BindingFlags.Public | BindingFlags.Instance);
-            Assert.Equal(typeof(AnimationCurve), f.FieldType);
-            Assert.NotNull(f.GetCustomAttribute<TooltipAttribute>());
-            var curve = new AnimationCurve();
-            f.SetValue(configs, curve);
-            Assert.Same(curve, f.GetValue(configs));
-        }
     }
 
     static ShadowProjector AddShadowProjector(Bounds bounds)

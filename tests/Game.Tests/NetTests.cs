@@ -118,7 +118,7 @@ public class NetTests
         int codePage = ZipStrings.CodePage;
         try
         {
-            Assert.Equal("28591 4 café 5 café true", Run(Log + @"
+            Assert.Equal("28591 4 café 5 café true 99,97,102,130", Run(Log + @"
                 local Zip = CS.ICSharpCode.SharpZipLib.Zip
                 local Z = Zip.ZipStrings
                 Z.CodePage = 28591
@@ -128,6 +128,8 @@ public class NetTests
                 add(#Z.ConvertToArray(2048, 'café'))
                 add(Z.ConvertToStringExt(2048, 'café'))
                 add(Zip.MemoryArchiveStorage(Zip.FileUpdateMode.Direct).UpdateMode == Zip.FileUpdateMode.Direct)
+                Z.CodePage = 437
+                add(table.concat({Z.ConvertToArray('café'):byte(1, -1)}, ','))
                 return table.concat(log, ' ')"));
         }
         finally

@@ -83,6 +83,18 @@ public class ProgramStartTests : IDisposable
     }
 
     [Fact]
+    public void FailedAssertIsLoggedAndTheGameGoesOn()
+    {
+        Player.Run(Folder(@"local M = {}
+            function M:Main() CS.Callanor.Debuger.Assert(false, 'hp {0} below zero', -5) CS.Callanor.Debuger.Assert(0) end
+            function M:onBackPressed() CS.UnityEngine.Debug.Log('back after assert') end
+            return M"), new StringReader("escape\n"));
+        Assert.Equal(1, Count("Assertion failed: hp -5 below zero"));
+        Assert.Equal(2, Count("Assertion failed"));
+        Assert.Equal(1, Count("back after assert"));
+    }
+
+    [Fact]
     public void LeakCheckerCountsTablesThatGrow()
     {
         Player.Run(Folder("return {}"), new StringReader(""));

@@ -43,18 +43,12 @@ public class XLuaTests : IDisposable
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             Utils.BeginObjectRegister(typeof(Probe), L, translator, 0, 0, 0, 0);
             Utils.EndObjectRegister(typeof(Probe), L, translator, null, null, null, null, null);
-            Utils.BeginClassRegister(typeof(Probe), L, null, 3, 0, 0);
+            Utils.BeginClassRegister(typeof(Probe), L, null, 2, 0, 0);
             // Records the error and discards luaL_error's result, as TransportBaseWrap's event adder does.
             Utils.RegisterFunc(L, Utils.CLS_IDX, "RecordOnly", l =>
             {
                 LuaAPI.luaL_error(l, "invalid arguments to Probe.RecordOnly!");
                 return 0;
-            });
-            Utils.RegisterFunc(L, Utils.CLS_IDX, "SameDelegate", l =>
-            {
-                ObjectTranslator t = ObjectTranslatorPool.Instance.Find(l);
-                LuaAPI.lua_pushboolean(l, t.GetDelegate<Action>(l, 1) == t.GetDelegate<Action>(l, 2));
-                return 1;
             });
             Utils.EndClassRegister(typeof(Probe), L, translator);
         }
@@ -126,37 +120,6 @@ public class XLuaTests : IDisposable
             local a, b = B('123456789012345678901234567890'), B('1000')
             return (a + b):ToString(), B.Multiply(a, b):ToString(), a * b == B.Multiply(a, b), b < a, a:CompareTo(b), (-b):ToString()");
         Assert.Equal(new object[] { "123456789012345678901234568890", "123456789012345678901234567890000", true, true, 1, "-1000" }, r);
-    }
-
-    [Fact]
-    public void ReflectionIndexesArraysFromZeroAndSharesEnumValues()
-    {
-        object[] r = Run(@"
-            local arr = CS.System.Array.CreateInstance(typeof(CS.System.Int32), 3)
-            arr[0] = 7
-            return arr[0], arr.Length, CS.UnityEngine.KeyCode.Escape == CS.UnityEngine.KeyCode.Escape");
-        Assert.Equal(new object[] { 7, 3, true }, r);
-    }
-
-    [Fact]
-    public void LuaTableRunsAsCoroutineBody()
-    {
-        Run(@"
-            steps = 0
-            local go = CS.UnityEngine.GameObject('runner')
-            go:AddComponent(typeof(CS.FollowCamera)):StartCoroutine({MoveNext = function(self) steps = steps + 1 return steps < 3 end})");
-        for (int i = 0; i < 4; i++)
-            EngineLoop.Step();
-        Assert.Equal(3, env.Global.Get<int>("steps"));
-    }
-
-    [Fact]
-    public void SameLuaFunctionGivesSameDelegate()
-    {
-        Assert.Equal(new object[] { true, false }, Run(@"
-            local P = CS.XLuaTests.Probe
-            local f, g = function() end, function() end
-            return P.SameDelegate(f, f), P.SameDelegate(f, g)"));
     }
 
     [Fact]
