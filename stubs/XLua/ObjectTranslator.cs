@@ -136,6 +136,8 @@ return rt
             { "op_Addition", "__add" }, { "op_Subtraction", "__sub" }, { "op_Multiply", "__mul" }, { "op_Division", "__div" },
             { "op_Modulus", "__mod" }, { "op_UnaryNegation", "__unm" }, { "op_Equality", "__eq" },
             { "op_LessThan", "__lt" }, { "op_LessThanOrEqual", "__le" },
+            { "op_BitwiseAnd", "__band" }, { "op_BitwiseOr", "__bor" }, { "op_ExclusiveOr", "__bxor" },
+            { "op_LeftShift", "__shl" }, { "op_RightShift", "__shr" }, { "op_OnesComplement", "__bnot" },
         };
 
         internal readonly LuaEnv env;
@@ -371,7 +373,7 @@ return rt
                 string op = operators[i, 0];
                 MethodBase[] methods = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
                     .Where(m => m.Name == op).ToArray();
-                bool unary = op == "op_UnaryNegation";
+                bool unary = op == "op_UnaryNegation" || op == "op_OnesComplement";
                 if (methods.Length > 0)
                     Utils.RegisterFunc(L, Utils.OBJ_META_IDX, operators[i, 1], l =>
                     {
