@@ -106,18 +106,31 @@ namespace XLua
         }
 
         /// <summary>
-        /// A delegate of type that calls this function with its arguments.
+        /// A delegate of type that calls this function with its arguments; the elements of a params array come as
+        /// separate arguments.
         /// </summary>
         internal Delegate ToDelegate(Type type)
         {
             MethodInfo invoke = type.GetMethod("Invoke");
-            ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            ParameterInfo[] infos = invoke.GetParameters();
+            ParameterExpression[] parameters = infos.Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            Expression args = Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))));
+            if (infos.Length > 0 && infos[^1].IsDefined(typeof(ParamArrayAttribute), false))
+                args = Expression.Call(typeof(LuaFunction).GetMethod(nameof(ExpandParams), BindingFlags.NonPublic | BindingFlags.Static), args);
             Expression body = Expression.Call(Expression.Constant(this), typeof(LuaFunction).GetMethod(nameof(Invoke), BindingFlags.NonPublic | BindingFlags.Instance),
-                Expression.Constant(invoke.ReturnType, typeof(Type)),
-                Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object)))));
+                Expression.Constant(invoke.ReturnType, typeof(Type)), args);
             if (invoke.ReturnType != typeof(void))
                 body = Expression.Convert(body, invoke.ReturnType);
             return Expression.Lambda(type, body, parameters).Compile();
+        }
+
+        /// <summary>
+        /// The arguments with the last one, an array or null, replaced by its elements.
+        /// </summary>
+        static object[] ExpandParams(object[] args)
+        {
+            Array rest = (Array)args[^1];
+            return args.Take(args.Length - 1).Concat(rest?.Cast<object>() ?? Enumerable.Empty<object>()).ToArray();
         }
     }
 }

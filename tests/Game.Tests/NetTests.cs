@@ -24,7 +24,7 @@ public class NetTests
     {
         Assert.Equal("a1x once1x b1x a2 b2 b3 o5", Run(Log + @"
             local s = CS.BestHTTP.SocketIO.SocketManager().Socket
-            local function handler(name) return function(socket, packet, args) add(name .. args[0] .. (args[1] or '')) end end
+            local function handler(name) return function(socket, packet, a, b) add(name .. a .. (b or '')) end end
             local a, b = handler('a'), handler('b')
             s:On('chat', a)
             s:Once('chat', handler('once'))
@@ -48,10 +48,10 @@ public class NetTests
         Assert.Equal("chat7 ack7 disconnect false Internal:Socket is not open: chat", Run(Log + @"
             local IO = CS.BestHTTP.SocketIO
             local s = IO.SocketManager().Socket
-            s:On('chat', function(socket, packet, args) add('chat' .. args[0]) end)
-            s:Emit('chat', function(socket, packet, args) add('ack' .. args[0]) end, 7)
+            s:On('chat', function(socket, packet, n) add('chat' .. n) end)
+            s:Emit('chat', function(socket, packet, n) add('ack' .. n) end, 7)
             s:On(IO.SocketIOEventTypes.Disconnect, function() add('disconnect') end)
-            s:On(IO.Events.EventNames.Error, function(socket, packet, args) add(tostring(args[0].Code) .. ':' .. args[0].Message) end)
+            s:On(IO.Events.EventNames.Error, function(socket, packet, e) add(tostring(e.Code) .. ':' .. e.Message) end)
             s:Disconnect()
             add(s.IsOpen)
             s:Emit('chat', 8)
