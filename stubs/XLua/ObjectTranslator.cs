@@ -601,7 +601,7 @@ return rt
                 case LuaType.Function:
                     return typeof(Delegate).IsAssignableFrom(t) || t == typeof(LuaFunction) ? 2 : t == typeof(object) ? 1 : 0;
                 case LuaType.Table:
-                    return t.IsArray || IsList(t) || t == typeof(LuaTable) || bridgeCreators.ContainsKey(t) ? 2 : t == typeof(object) ? 1 : 0;
+                    return t.IsArray || IsList(t) || t == typeof(LuaTable) || bridgeCreators.ContainsKey(t) ? 2 : t == typeof(object) || IsStruct(t) ? 1 : 0;
                 default:
                     return t == typeof(object) ? 1 : 0;
             }
@@ -610,6 +610,12 @@ return rt
         static bool IsList(Type type)
         {
             return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>);
+        }
+
+        // A struct that a table can fill (decimal takes numbers only).
+        static bool IsStruct(Type type)
+        {
+            return type.IsValueType && !type.IsPrimitive && !type.IsEnum && type != typeof(decimal);
         }
 
         public bool Assignable<T>(IntPtr L, int index)
@@ -628,8 +634,8 @@ return rt
 
         /// <summary>
         /// The Lua value at index as a C# value for type: nil gives null, numbers are converted to the number type
-        /// (fractions cut toward zero for integers), tables become arrays, lists, interface bridges or LuaTable,
-        /// functions become delegates or LuaFunction. A value that doesn't fit is returned as it is, for the
+        /// (fractions cut toward zero for integers), tables become arrays, lists, interface bridges, structs or
+        /// LuaTable, functions become delegates or LuaFunction. A value that doesn't fit is returned as it is, for the
         /// caller's cast to reject.
         /// </summary>
         public object GetObject(IntPtr L, int index, Type type)
@@ -671,10 +677,38 @@ return rt
                     }
                     if (bridgeCreators.TryGetValue(type, out Func<int, LuaEnv, LuaBase> creator))
                         return creator(Ref(L, index), env);
+                    Type valueType = Nullable.GetUnderlyingType(type) ?? type;
+                    if (IsStruct(valueType))
+                        return ToStruct(L, index, valueType);
                     return new LuaTable(Ref(L, index), env);
                 default:
                     return null;
             }
+        }
+
+        /// <summary>
+        /// A new value of the struct type whose public fields and settable properties take the table's fields of the
+        /// same names (read raw); the others keep their defaults.
+        /// </summary>
+        object ToStruct(IntPtr L, int index, Type type)
+        {
+            KeraLua.Lua lua = LuaAPI.State(L);
+            object value = Activator.CreateInstance(type);
+            IEnumerable<MemberInfo> members = type.GetFields(BindingFlags.Public | BindingFlags.Instance).Cast<MemberInfo>()
+                .Concat(type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.SetMethod?.IsPublic == true && p.GetIndexParameters().Length == 0));
+            foreach (MemberInfo member in members)
+            {
+                LuaAPI.lua_pushstring(L, member.Name);
+                if (lua.RawGet(index) != LuaType.Nil)
+                {
+                    if (member is FieldInfo field)
+                        field.SetValue(value, GetObject(L, -1, field.FieldType));
+                    else
+                        ((PropertyInfo)member).SetValue(value, GetObject(L, -1, ((PropertyInfo)member).PropertyType));
+                }
+                lua.Pop(1);
+            }
+            return value;
         }
 
         static object ToNumber(KeraLua.Lua lua, int index, Type type)

@@ -71,12 +71,14 @@ public class XLuaTests : IDisposable
             fc._cameraTrans = cam.transform
             fc.CameraOffset = V(0, 1, -10)
             fc.Damping = V(0, 0, 0)
+            fc.MaxDistance = {x = 4, y = 5}
             fc:StartFollow()
             fc.transform.position = V(5, 2, 0)
             local offset = fc.CameraOffset
             offset.z = 99
-            return fc._cameraTrans == cam.transform, fc.CameraOffset.z, fc.Damping.x");
-        Assert.Equal(new object[] { true, -10.0, 0.0 }, r);
+            return fc._cameraTrans == cam.transform, fc.CameraOffset.z, fc.Damping.x, CS.FollowCamera.Damp({x = 3}, 0, 0.1).x");
+        Assert.Equal(new object[] { true, -10.0, 0.0, 3.0 }, r);
+        Assert.Equal(new Vector3(4, 5, 0), env.Global.Get<FollowCamera>("fc").MaxDistance);
         EngineLoop.Step();
         EngineLoop.Step();
         Assert.Equal(new object[] { 5.0, 3.0, -10.0 }, Run("local p = fc._cameraTrans.position return p.x, p.y, p.z"));
