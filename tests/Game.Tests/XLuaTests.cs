@@ -65,12 +65,14 @@ public class XLuaTests : IDisposable
             fc._cameraTrans = cam.transform
             fc.CameraOffset = V(0, 1, -10)
             fc.Damping = V(0, 0, 0)
+            fc.MaxDistance = {x = 4, y = 5}
             fc:StartFollow()
             fc.transform.position = V(5, 2, 0)
             local offset = fc.CameraOffset
             offset.z = 99
-            return fc._cameraTrans == cam.transform, fc.CameraOffset.z, fc.Damping.x");
-        Assert.Equal(new object[] { true, -10.0, 0.0 }, r);
+            return fc._cameraTrans == cam.transform, fc.CameraOffset.z, fc.Damping.x, CS.FollowCamera.Damp({x = 3}, 0, 0.1).x");
+        Assert.Equal(new object[] { true, -10.0, 0.0, 3.0 }, r);
+        Assert.Equal(new Vector3(4, 5, 0), env.Global.Get<FollowCamera>("fc").MaxDistance);
         EngineLoop.Step();
         EngineLoop.Step();
         Assert.Equal(new object[] { 5.0, 3.0, -10.0 }, Run("local p = fc._cameraTrans.position return p.x, p.y, p.z"));
@@ -118,8 +120,11 @@ public class XLuaTests : IDisposable
         object[] r = Run(@"
             local B = CS.BigIntegerBridge
             local a, b = B('123456789012345678901234567890'), B('1000')
-            return (a + b):ToString(), B.Multiply(a, b):ToString(), a * b == B.Multiply(a, b), b < a, a:CompareTo(b), (-b):ToString()");
-        Assert.Equal(new object[] { "123456789012345678901234568890", "123456789012345678901234567890000", true, true, 1, "-1000" }, r);
+            local x, y = B(12), B(10)
+            return (a + b):ToString(), B.Multiply(a, b):ToString(), a * b == B.Multiply(a, b), b < a, a:CompareTo(b), (-b):ToString(),
+                (x & y):ToString(), (x | y):ToString(), (x ~ y):ToString(), (x << 2):ToString(), (x >> 2):ToString(), (~x):ToString(), (a << 1):ToString()");
+        Assert.Equal(new object[] { "123456789012345678901234568890", "123456789012345678901234567890000", true, true, 1, "-1000",
+            "8", "14", "6", "48", "3", "-13", "246913578024691357802469135780" }, r);
     }
 
     [Fact]
