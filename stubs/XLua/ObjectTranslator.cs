@@ -693,6 +693,7 @@ return rt
         object ToStruct(IntPtr L, int index, Type type)
         {
             KeraLua.Lua lua = LuaAPI.State(L);
+            index = lua.AbsIndex(index);
             object value = Activator.CreateInstance(type);
             IEnumerable<MemberInfo> members = type.GetFields(BindingFlags.Public | BindingFlags.Instance).Cast<MemberInfo>()
                 .Concat(type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.SetMethod?.IsPublic == true && p.GetIndexParameters().Length == 0));

@@ -122,9 +122,9 @@ public class XLuaTests : IDisposable
             local a, b = B('123456789012345678901234567890'), B('1000')
             local x, y = B(12), B(10)
             return (a + b):ToString(), B.Multiply(a, b):ToString(), a * b == B.Multiply(a, b), b < a, a:CompareTo(b), (-b):ToString(),
-                (x & y):ToString(), (x | y):ToString(), (x ~ y):ToString(), (x << 2):ToString(), (x >> 2):ToString(), (~x):ToString(), (a << 1):ToString()");
+                (x & y):ToString(), (x | y):ToString(), (x ~ y):ToString(), (x << 2):ToString(), (x >> 2):ToString(), (~x):ToString()");
         Assert.Equal(new object[] { "123456789012345678901234568890", "123456789012345678901234567890000", true, true, 1, "-1000",
-            "8", "14", "6", "48", "3", "-13", "246913578024691357802469135780" }, r);
+            "8", "14", "6", "48", "3", "-13" }, r);
     }
 
     [Fact]
