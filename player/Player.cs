@@ -42,7 +42,7 @@ public static class Player
 
         public override void WriteLine(string message)
         {
-            Debug.Log(message);
+            System.Console.WriteLine(message);
         }
     }
 

@@ -213,8 +213,7 @@ namespace UnityEngine
         /// <summary>
         /// Runs a coroutine to its next yield and reads what it waits for: a nested IEnumerator (started as a coroutine
         /// of the same owner), a Coroutine, or else the next frame (null, or an operation, which the stand-in finishes
-        /// when it starts). When it ends, those waiting for it go on
-        /// at once.
+        /// when it starts). When it ends, those waiting for it go on at once.
         /// </summary>
         static void Resume(Coroutine co)
         {
