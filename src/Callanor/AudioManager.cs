@@ -370,24 +370,22 @@ namespace Callanor
         /// </summary>
         public void LoadClip(string path, AudioType audioType, bool addToPlaylist, Action<AudioClip> callback)
         {
-            StartCoroutine(Load(path, audioType, addToPlaylist, callback));
-        }
-
-        IEnumerator Load(string path, AudioType audioType, bool addToPlaylist, Action<AudioClip> callback)
-        {
-            using (UnityWebRequest request = UnityWebRequestMultimedia.GetAudioClip("file://" + path, audioType))
+            UnityWebRequest request = UnityWebRequestMultimedia.GetAudioClip("file://" + path, audioType);
+            request.SendWebRequest().completed += operation =>
             {
-                yield return request.SendWebRequest();
-                if (request.result != UnityWebRequest.Result.Success)
+                using (request)
                 {
-                    Debug.LogError("AudioManager: can't load a " + audioType + " clip from " + path + ": " + request.error);
-                    yield break;
+                    if (request.result != UnityWebRequest.Result.Success)
+                    {
+                        Debug.LogError("AudioManager: can't load a " + audioType + " clip from " + path + ": " + request.error);
+                        return;
+                    }
+                    AudioClip clip = DownloadHandlerAudioClip.GetContent(request);
+                    if (addToPlaylist)
+                        AddToPlaylist(clip);
+                    callback?.Invoke(clip);
                 }
-                AudioClip clip = DownloadHandlerAudioClip.GetContent(request);
-                if (addToPlaylist)
-                    AddToPlaylist(clip);
-                callback?.Invoke(clip);
-            }
+            };
         }
 
         public void SaveBGMPreferences()

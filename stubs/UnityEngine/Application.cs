@@ -1,5 +1,6 @@
 // Stand-in for Unity's Application and Resources: data folders under the system temp folder, the low-memory event the
 // host raises, and an asset unload that has nothing to free but counts its calls.
+using System;
 using System.IO;
 
 namespace UnityEngine
@@ -49,9 +50,21 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// A finished background operation (the stand-in does its work at once).
+    /// A finished background operation (the stand-in does its work at once); its completed handlers run at the start
+    /// of the next frame.
     /// </summary>
     public partial class AsyncOperation
     {
+        public AsyncOperation()
+        {
+            EngineLoop.s_Finished.Add(this);
+        }
+
+        public event Action<AsyncOperation> completed;
+
+        internal void Complete()
+        {
+            completed?.Invoke(this);
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for Unity's player loop (host side): the one scene's objects, the engine's messages found by reflection,
-// the frame (Start, Update, coroutines, LateUpdate, then the clock advances) and the coroutine scheduler.
+// the frame (finished operations' handlers, Start, Update, coroutines, LateUpdate, then the clock advances) and the
+// coroutine scheduler.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,12 +12,13 @@ namespace UnityEngine
     {
         internal static readonly List<GameObject> s_Objects = new List<GameObject>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
+        internal static readonly List<AsyncOperation> s_Finished = new List<AsyncOperation>();
         static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
         static int s_Frame;
         static bool s_Loaded;
 
         /// <summary>
-        /// Runs one frame: Start for behaviours that haven't started, Update, coroutines due, LateUpdate; then Time
+        /// Runs one frame: the completed handlers of operations made before it, Start for behaviours that haven't started, Update, coroutines due, LateUpdate; then Time
         /// advances by deltaTime.
         /// </summary>
         public static void Step(float deltaTime = 1f / 60f)
@@ -30,6 +32,19 @@ namespace UnityEngine
                     foreach (MethodInfo m in t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                         if (m.IsDefined(typeof(RuntimeInitializeOnLoadMethodAttribute)))
                             m.Invoke(null, null);
+            }
+            AsyncOperation[] finished = s_Finished.ToArray();
+            s_Finished.Clear();
+            foreach (AsyncOperation operation in finished)
+            {
+                try
+                {
+                    operation.Complete();
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
             }
             List<MonoBehaviour> live = LiveBehaviours();
             foreach (MonoBehaviour mb in live)
@@ -72,6 +87,7 @@ namespace UnityEngine
             }
             s_Objects.Clear();
             s_Coroutines.Clear();
+            s_Finished.Clear();
             s_Loaded = false;
             Time.time = Time.deltaTime = Time.realtimeSinceStartup = 0;
             Time.frameCount = 0;

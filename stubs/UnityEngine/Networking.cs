@@ -1,6 +1,6 @@
 // Stand-in for Unity's UnityWebRequest as the game uses it: a request for an audio clip at a file:// URL. The stand-in
 // has no network: sending the request reads the file at once, and the audio handler reads WAV files only (a clip named
-// after the file, its length from the header). A coroutine that yields the operation goes on at the next frame.
+// after the file, its length from the header). The operation's completed handlers run at the start of the next frame.
 using System;
 using System.IO;
 using System.Text;

@@ -195,11 +195,12 @@ public class AudioManagerTests : IDisposable
     {
         Lua($@"
             assert(song.name == 'song' and math.abs(song.length - 1.5) < 1e-6 and A.Playlist.Count == 0)
-            A:LoadClip([[{dir}/hit.wav]], CS.UnityEngine.AudioType.WAV, true)
+            A:LoadClip([[{dir}/hit.wav]], CS.UnityEngine.AudioType.WAV, true, function(c) loaded = c end)
+            A:StopBGM()
             step(1)
             A:AddToPlaylist(song)
             local listed = A:GetClipFromPlaylist('hit')
-            assert(listed.length == 0.25 and A:GetClipFromPlaylist('song') == song and A.Playlist.Count == 2)
+            assert(listed == loaded and listed.length == 0.25 and A:GetClipFromPlaylist('song') == song and A.Playlist.Count == 2)
             A:RemoveFromPlaylist(listed)
             assert(A:GetClipFromPlaylist('hit') == nil and A.Playlist.Count == 1)
             A:EmptyPlaylist()
