@@ -53,9 +53,9 @@ public class Game : CallanorGame
 
     void Update()
     {
-        // GetKey is true on every frame the key is held, so the handler may fire many times per
+        // GetKeyDown is true only on the frame the key goes down, so the handler fires once per
         // press.
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             Callanor.Logger.Info("xxx Game receive Escape key");
 

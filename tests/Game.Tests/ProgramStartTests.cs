@@ -59,6 +59,11 @@ public class ProgramStartTests : IDisposable
         Assert.Equal(1, Resources.UnloadUnusedAssetsCount);
         Assert.True(text.IndexOf("Game receive low memroy issure") < text.IndexOf("OnLowMemory"));
         Assert.Contains("OnAntiInfo: {\"limit\":90}", text);
+
+        Input.SetKey(KeyCode.Escape, true);
+        EngineLoop.Step();
+        EngineLoop.Step();
+        Assert.Equal(2, Count("onBackPressed"));
     }
 
     [Fact]
