@@ -305,8 +305,8 @@ public class LightGameSDKHelper : MonoBehaviour
     private AdNative adNative;
 
     /// <summary>
-    /// True while either ad object is held. The express ad is cleared on close or show, but the
-    /// plain reward ad stays set after it has been shown.
+    /// True while either ad object is held. The express ad is cleared on close or show, and a reward
+    /// ad from LoadExpressRewardAd on close, but one from LoadRewardAd stays set after it has been shown.
     /// </summary>
     public bool hasRewadAd()
     {
@@ -320,8 +320,8 @@ public class LightGameSDKHelper : MonoBehaviour
     #region 激励视频回调
 
     /// <summary>
-    /// Load listener for plain reward ads started by LoadRewardAd or LoadExpressRewardAd. It
-    /// forwards load results and cache state to the helper.
+    /// Load listener for plain reward ads started by LoadRewardAd. It forwards load results and
+    /// cache state to the helper.
     /// </summary>
     private sealed class RewardVideoAdCallback : IRewardVideoAdListener
     {
@@ -745,6 +745,7 @@ public class LightGameSDKHelper : MonoBehaviour
                 new ExpressRewardVideoAdListener(sdkHelper));
             ad.SetDownloadListener(
                 new AppDownloadCallback(sdkHelper));
+            sdkHelper.RewardVideoAd = ad;
 
             sdkHelper.OnRewardLoad(0, "success");
         }
@@ -775,6 +776,7 @@ public class LightGameSDKHelper : MonoBehaviour
         public void OnAdClose()
         {
             sdkHelper.ExpressRewardAd = null;
+            sdkHelper.RewardVideoAd = null;
             sdkHelper.OnRewardStatus("OnAdClose");
         }
 
@@ -868,7 +870,7 @@ public class LightGameSDKHelper : MonoBehaviour
             return;
         }
         
-        this.AdNative.LoadRewardVideoAd(adSlot, new RewardVideoAdCallback(this));
+        this.AdNative.LoadRewardVideoAd(adSlot, new ExpressRewardAdCallback(this));
     }
 
     /// <summary>

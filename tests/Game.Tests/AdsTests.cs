@@ -74,13 +74,17 @@ public class AdsTests : IDislikeInteractionListener
     }
 
     [Fact]
-    public void ExpressAdLoadsButIsNotKeptAndIsSkippedWhileARewardAdIsHeld()
+    public void ExpressAdLoadsPlaysAndLoadsAgainAndIsSkippedWhileARewardAdIsHeld()
     {
-        helper.LoadExpressRewardAd(Slot("express-1"));
-        Until(() => heard.Contains("OnRewardVideoCached"));
-        Assert.Equal(new[] { "0 success", "OnRewardVideoCached" }, heard);
-        Assert.False(helper.ShowExpressRewardAd());
-        heard.Clear();
+        for (int i = 0; i < 2; i++)
+        {
+            helper.LoadExpressRewardAd(Slot("express-1"));
+            Until(() => heard.Contains("OnRewardVideoCached"));
+            Assert.True(helper.ShowExpressRewardAd());
+            Until(() => heard.Contains("OnAdClose"));
+            Assert.Equal(new[] { "0 success", "OnRewardVideoCached", "OnAdShow", "OnVideoComplete", "OnAdClose" }, heard);
+            heard.Clear();
+        }
         helper.LoadRewardAd(Slot("reward-1"));
         helper.LoadExpressRewardAd(Slot("express-2"));
         Until(() => heard.Contains("OnRewardVideoCached"));

@@ -17,7 +17,7 @@ public sealed class RewardVideoAd : System.IDisposable {
 
     internal RewardVideoAd(AdSlot adSlot, IRewardVideoAdListener listener) {
         AndroidJavaObject activity = SDK.GetActivity();
-        RewardVideoAdLoadListener listenerLoad = new RewardVideoAdLoadListener(listener);
+        RewardVideoAdLoadListener listenerLoad = new RewardVideoAdLoadListener(listener, this);
         // Argument order (activity, slot handle, load listener) must match the Java constructor,
         // which AndroidJavaObject picks by argument types.
         ad = new AndroidJavaObject("com.vivo.mobilead.unified.reward.UnifiedVivoRewardVideoAd", new object[] { activity, adSlot.Handle, listenerLoad });
@@ -64,9 +64,11 @@ public sealed class RewardVideoAd : System.IDisposable {
         
     private sealed class RewardVideoAdLoadListener : AndroidJavaProxy {
         private readonly IRewardVideoAdListener listener;
+        private readonly RewardVideoAd ad;
 
-        public RewardVideoAdLoadListener(IRewardVideoAdListener listener) : base("com.vivo.mobilead.unified.reward.UnifiedVivoRewardVideoAdListener") {
+        public RewardVideoAdLoadListener(IRewardVideoAdListener listener, RewardVideoAd ad) : base("com.vivo.mobilead.unified.reward.UnifiedVivoRewardVideoAdListener") {
             this.listener = listener;
+            this.ad = ad;
         }
 
         public void onAdFailed(AndroidJavaObject adError) {
@@ -80,10 +82,10 @@ public sealed class RewardVideoAd : System.IDisposable {
 
         /// <summary>
         /// Ready posts two tasks in order, load first and then cached; the load callback receives
-        /// null, not an ad object.
+        /// the ad that loaded.
         /// </summary>
         public void onAdReady() {
-            UnityDispatcher.PostTask(() => listener.OnRewardVideoAdLoad(null));
+            UnityDispatcher.PostTask(() => listener.OnRewardVideoAdLoad(ad));
             UnityDispatcher.PostTask(() => listener.OnRewardVideoCached());
         }
 
