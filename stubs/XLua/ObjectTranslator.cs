@@ -53,9 +53,6 @@ end
 -- Instance lookup: methods, then getters, then array items, then members found by reflection, then the base type
 -- and the wrapped interfaces (bases[1] is the base type, if any).
 function rt.objmeta(meta, methods, getters, setters, bases, getitem, setitem, resolve)
-    for k, v in pairs(meta) do
-        if type(k) == 'string' and k:sub(1, 2) ~= '__' then methods[k] = v end
-    end
     local bnewindex = bases[1] and bases[1].__newindex
     meta.__index = function(o, k)
         local v = methods[k]

@@ -23,13 +23,13 @@ namespace XLua.CSObjectWrap
 			Utils.BeginObjectRegister(type, L, translator, 0, 7, 1, 0);
 			
 			
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetDigestSize", _m_GetDigestSize);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Update", _m_Update);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "BlockUpdate", _m_BlockUpdate);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "DoFinal", _m_DoFinal);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Reset", _m_Reset);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetByteLength", _m_GetByteLength);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Copy", _m_Copy);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetDigestSize", _m_GetDigestSize);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Update", _m_Update);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "BlockUpdate", _m_BlockUpdate);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "DoFinal", _m_DoFinal);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Reset", _m_Reset);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetByteLength", _m_GetByteLength);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Copy", _m_Copy);
             
 			
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "AlgorithmName", _g_get_AlgorithmName);

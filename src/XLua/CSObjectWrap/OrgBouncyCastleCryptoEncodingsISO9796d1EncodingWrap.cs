@@ -18,13 +18,13 @@ namespace XLua.CSObjectWrap
             
             // Registered on the object metatable, so Lua calls these with colon syntax and the
             // wrapped encoding arrives at stack slot 1.
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetUnderlyingCipher", _m_GetUnderlyingCipher);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Init", _m_Init);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetInputBlockSize", _m_GetInputBlockSize);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetOutputBlockSize", _m_GetOutputBlockSize);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "SetPadBits", _m_SetPadBits);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetPadBits", _m_GetPadBits);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "ProcessBlock", _m_ProcessBlock);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetUnderlyingCipher", _m_GetUnderlyingCipher);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Init", _m_Init);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetInputBlockSize", _m_GetInputBlockSize);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetOutputBlockSize", _m_GetOutputBlockSize);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetPadBits", _m_SetPadBits);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetPadBits", _m_GetPadBits);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ProcessBlock", _m_ProcessBlock);
             
 			
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "AlgorithmName", _g_get_AlgorithmName);

@@ -16,11 +16,11 @@ namespace XLua.CSObjectWrap
             // ISO 9796-1, OAEP has no pad-bit accessors.
             Utils.BeginObjectRegister(type, L, translator, 0, 5, 1, 0);
             
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetUnderlyingCipher", _m_GetUnderlyingCipher);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Init", _m_Init);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetInputBlockSize", _m_GetInputBlockSize);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "GetOutputBlockSize", _m_GetOutputBlockSize);
-            Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "ProcessBlock", _m_ProcessBlock);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetUnderlyingCipher", _m_GetUnderlyingCipher);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Init", _m_Init);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetInputBlockSize", _m_GetInputBlockSize);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GetOutputBlockSize", _m_GetOutputBlockSize);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ProcessBlock", _m_ProcessBlock);
             
 			
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "AlgorithmName", _g_get_AlgorithmName);
