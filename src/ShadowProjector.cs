@@ -14,6 +14,7 @@ public class ShadowProjector : MonoBehaviour {
 	Camera _mainCamera;
     int CasterLayer;
     Dictionary<int, Renderer> _shadowCasterList = new Dictionary<int, Renderer>();
+    Dictionary<int, int> _shadowCasterLayers = new Dictionary<int, int>();
 
     public Bounds bounds;
     public Shader shadowReplaceShader;
@@ -64,6 +65,7 @@ public class ShadowProjector : MonoBehaviour {
             // Renderers already on the caster layer are skipped and never enter the list.
             if (!_shadowCasterList.ContainsKey(id) && r.gameObject.layer != CasterLayer)
             {
+                _shadowCasterLayers[id] = r.gameObject.layer;
                 r.gameObject.layer = CasterLayer;
                 _shadowCasterList.Add(id, r);
             }
@@ -76,9 +78,11 @@ public class ShadowProjector : MonoBehaviour {
         {
             Renderer r = ar[i];
             int id = r.GetInstanceID();
-            // Removal leaves the renderer on the caster layer, so it keeps casting a shadow.
+            // Removal puts the renderer back on the layer it had before it was added.
             if (_shadowCasterList.ContainsKey(id) && r.gameObject.layer == CasterLayer)
             {
+                r.gameObject.layer = _shadowCasterLayers[id];
+                _shadowCasterLayers.Remove(id);
                 _shadowCasterList.Remove(id);
             }
         }

@@ -159,6 +159,6 @@ public class ComponentsTests
         Assert.Equal(2, list.Count);
         sp.DelShadowCaster(caster);
         Assert.Empty(list);
-        Assert.Equal(8, child.layer);
+        Assert.Equal((0, 0, 8), (caster.layer, child.layer, onLayer.layer));
     }
 }
