@@ -391,6 +391,11 @@ public class LightGameSDKHelper : MonoBehaviour
         {
             sdkHelper.OnRewardStatus("OnAdShow");
         }
+
+        public void OnAdVideoBarClick()
+        {
+            sdkHelper.OnRewardStatus("OnAdVideoBarClick");
+        }
     }
 
     /// <summary>
@@ -786,6 +791,11 @@ public class LightGameSDKHelper : MonoBehaviour
             // OnRewardVideoCached therefore cannot mark this ad again.
             sdkHelper.ExpressRewardAd = null;
             sdkHelper.OnRewardStatus("OnAdShow");
+        }
+
+        public void OnAdVideoBarClick()
+        {
+            sdkHelper.OnRewardStatus("OnAdVideoBarClick");
         }
     }
 

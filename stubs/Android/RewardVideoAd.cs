@@ -13,6 +13,7 @@ namespace com.vivo.mobilead.unified.reward
         readonly AndroidJavaProxy listener;
         AndroidJavaProxy mediaListener;
         bool ready;
+        static UnifiedVivoRewardVideoAd shown;
 
         public UnifiedVivoRewardVideoAd(Activity activity, AdSlot slot, AndroidJavaProxy listener)
         {
@@ -49,10 +50,20 @@ namespace com.vivo.mobilead.unified.reward
                 return;
             }
             ready = false;
+            shown = this;
             listener.Invoke("onAdShow");
             mediaListener?.Invoke("onVideoStart");
             mediaListener?.Invoke("onVideoCompletion");
             listener.Invoke("onAdClose");
+        }
+
+        /// <summary>
+        /// Host side: the user taps the ad last shown, and the load listener hears the click on the UI thread.
+        /// </summary>
+        public static void Tap()
+        {
+            UnifiedVivoRewardVideoAd ad = shown;
+            Activity.Post(() => ad.listener.Invoke("onAdClick"));
         }
     }
 

@@ -59,7 +59,9 @@ public class AdsTests : IDislikeInteractionListener
         Until(() => heard.Contains("OnRewardVideoCached"));
         Assert.True(helper.ShowRewardAd());
         Until(() => heard.Contains("OnAdClose"));
-        Assert.Equal(new[] { "0 success", "OnRewardVideoCached", "OnAdShow", "OnVideoComplete", "OnAdClose" }, heard);
+        com.vivo.mobilead.unified.reward.UnifiedVivoRewardVideoAd.Tap();
+        Until(() => heard.Contains("OnAdVideoBarClick"));
+        Assert.Equal(new[] { "0 success", "OnRewardVideoCached", "OnAdShow", "OnVideoComplete", "OnAdClose", "OnAdVideoBarClick" }, heard);
         Assert.All(threads, t => Assert.Equal(mainThread, t));
         Assert.False(helper.ShowRewardAd());
     }

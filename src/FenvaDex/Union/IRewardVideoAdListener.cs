@@ -15,6 +15,8 @@ namespace FenvaDex.Union
 
         void OnAdShow();
 
+        void OnAdVideoBarClick();
+
         void OnAdClose();
     }
 }

@@ -90,7 +90,7 @@ public sealed class RewardVideoAd : System.IDisposable {
         }
 
         public void onAdClick() {
-            UnityDispatcher.PostTask(() => listener.OnAdClose());
+            UnityDispatcher.PostTask(() => listener.OnAdVideoBarClick());
         }
 
         public void onAdShow() {
